@@ -1,0 +1,10 @@
+namespace SampleGrabberNET
+{
+    enum PlayState
+    {
+        Init,
+        Stopped,
+        Paused,
+        Running
+    }
+}
