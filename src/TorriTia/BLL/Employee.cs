@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using Microsoft.Practices.EnterpriseLibrary.Data;
 using TorriTia.DbObjects;
 
 namespace TorriTia.BLL
