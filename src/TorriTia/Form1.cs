@@ -2,15 +2,12 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using TorriTia.App_Code.BusinessLogic;
 using TorriTia.App_Code.Utilities;
 using TorriTia.App_Code;
 using System.Data.SqlClient;
-using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data.Common;
 using System.Diagnostics;
 using System.IO;
-using SQLDMO;
 
 
 namespace TorriTia
@@ -31,8 +28,8 @@ namespace TorriTia
 		private ContractorPanel objContractorPanel = new ContractorPanel();
 		private VisitorsPanel objVisitorsPanel = new VisitorsPanel();
 		private UsersPanel objUserPanel = new UsersPanel();
-		private string BackupFileName = @"c:\TorriTia\temp.bak";
-		private string BackupDirectory = @"c:\TorriTia";
+		private string BackupFileName = Path.Combine(Path.GetPathRoot(Path.GetTempPath()), @"TorriTia\temp.bak");
+		private string BackupDirectory = Path.Combine(Path.GetPathRoot(Path.GetTempPath()), "TorriTia");
 		
     
 		private System.Windows.Forms.Panel pnl_left;
