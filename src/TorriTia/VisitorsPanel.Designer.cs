@@ -31,15 +31,18 @@ namespace TorriTia
             this.pnl_top = new System.Windows.Forms.Panel();
             this.pnl_Header_bg = new System.Windows.Forms.Panel();
             this.pct_AddVisitors = new System.Windows.Forms.PictureBox();
+            this.pct_IdentifyVisitors = new System.Windows.Forms.PictureBox();
             this.pnl_content = new System.Windows.Forms.Panel();
             this.pnl_top.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pct_AddVisitors)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pct_IdentifyVisitors)).BeginInit();
             this.SuspendLayout();
             // 
             // pnl_top
             // 
             this.pnl_top.BackColor = System.Drawing.Color.White;
             this.pnl_top.Controls.Add(this.pnl_Header_bg);
+            this.pnl_top.Controls.Add(this.pct_IdentifyVisitors);
             this.pnl_top.Controls.Add(this.pct_AddVisitors);
             this.pnl_top.Dock = System.Windows.Forms.DockStyle.Top;
             this.pnl_top.Location = new System.Drawing.Point(0, 0);
@@ -67,6 +70,18 @@ namespace TorriTia
             this.pct_AddVisitors.TabStop = false;
             this.pct_AddVisitors.Click += new System.EventHandler(this.pct_AddVisitors_Click);
             // 
+            // pct_IdentifyVisitors
+            // 
+            this.pct_IdentifyVisitors.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.pct_IdentifyVisitors.Dock = System.Windows.Forms.DockStyle.Left;
+            this.pct_IdentifyVisitors.Image = global::TorriTia.Properties.Resources.search;
+            this.pct_IdentifyVisitors.Location = new System.Drawing.Point(116, 0);
+            this.pct_IdentifyVisitors.Name = "pct_IdentifyVisitors";
+            this.pct_IdentifyVisitors.Size = new System.Drawing.Size(35, 26);
+            this.pct_IdentifyVisitors.TabIndex = 1;
+            this.pct_IdentifyVisitors.TabStop = false;
+            this.pct_IdentifyVisitors.Click += new System.EventHandler(this.pct_IdentifyVisitors_Click);
+            // 
             // pnl_content
             // 
             this.pnl_content.BackColor = System.Drawing.Color.White;
@@ -88,6 +103,7 @@ namespace TorriTia
             this.Load += new System.EventHandler(this.VisitorsPanel_Load);
             this.pnl_top.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.pct_AddVisitors)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pct_IdentifyVisitors)).EndInit();
             this.ResumeLayout(false);
 
         }
@@ -96,6 +112,7 @@ namespace TorriTia
 
         private System.Windows.Forms.Panel pnl_top;
         private System.Windows.Forms.PictureBox pct_AddVisitors;
+        private System.Windows.Forms.PictureBox pct_IdentifyVisitors;
         private System.Windows.Forms.Panel pnl_content;
         private System.Windows.Forms.Panel pnl_Header_bg;
         private ucVisitors objVisitors = new ucVisitors();

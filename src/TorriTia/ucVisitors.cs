@@ -295,6 +295,7 @@ namespace TorriTia
             txtPurposeOfVisit.Text = "";
             txtPersonTobeVisited.Text = "";
             pctPhoto.Image = null;
+            imageArray = null;
             txtCompanyName.Text = "";
             txtCompanyAddress.Text = "";
             // The in and out pickers start at the current time of day, seconds included.
@@ -716,7 +717,7 @@ namespace TorriTia
                     // parent 10.
                     if (ParentVisitorID == 0)
                     {
-                        Visitor.ParentVisitorID =VisitorID;
+                        Visitor.ParentVisitorID = ParentVisitorID = VisitorID;
                     }
                     else
                     {
