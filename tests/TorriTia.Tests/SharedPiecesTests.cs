@@ -1,11 +1,13 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Resources;
 using System.Threading;
 using System.Windows.Forms;
 using TorriTia;
+using TorriTia.App_Code.Utilities;
 using Xunit;
 
 namespace TorriTia.Tests
@@ -43,6 +45,35 @@ namespace TorriTia.Tests
             camera.Close();   // hides only: the screens show the same window again
             Assert.False(camera.Visible);
             Assert.False(camera.IsDisposed);
+        }
+
+        [Fact]
+        public void TimePickerGivesBackTheTimeTheUserTypes()
+        {
+            var picker = new MyTimePicker.TimePicker { Format = "hh:MM", Value = TimeSpan.Parse("23:52:00") };
+            foreach (char c in "0945")   // hours, then minutes: two digits move on to the next field
+                Invoke(picker, "OnKeyPress", new KeyPressEventArgs(c));
+            Assert.Equal(new TimeSpan(9, 45, 0), picker.Value);
+            Invoke(picker, "OnKeyDown", new KeyEventArgs(Keys.Left));
+            Invoke(picker, "OnKeyDown", new KeyEventArgs(Keys.Down));   // hours: 09 -> 08
+            Assert.Equal(new TimeSpan(8, 45, 0), picker.Value);
+        }
+
+        [Theory]
+        [InlineData("2023-01-31", "2023-03-01", "0000/01/01")]   // 31 January + 1 month ends on 28 February
+        [InlineData("2020-02-29", "2021-03-01", "0001/00/01")]   // from a leap day
+        [InlineData("2019-02-28", "2020-03-01 09:30", "0001/00/02")]   // over 29 February, at a time of day
+        public void LengthOfServiceIsYearsMonthsDaysWhicheverDateComesFirst(string joined, string now, string expected)
+        {
+            DateTime a = DateTime.Parse(joined, CultureInfo.InvariantCulture), b = DateTime.Parse(now, CultureInfo.InvariantCulture);
+            Assert.Equal(expected, new DateDifference(b, a).ToString());
+            Assert.Equal(expected, new DateDifference(a, b).ToString());
+        }
+
+        static void Invoke(Control control, string method, EventArgs e)
+        {
+            typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null)
+                .Invoke(control, new object[] { e });
         }
 
         static void Pump(Func<bool> until)
