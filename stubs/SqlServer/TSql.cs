@@ -1,10 +1,12 @@
 // Stands in for SQL Server (no SQL Server can be had here): reading T-SQL and rewriting it for
 // SQLite, and the T-SQL functions registered in SQLite.
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 using Mono.Data.Sqlite;
 
 namespace SqlServerStandIn
@@ -451,8 +453,8 @@ namespace SqlServerStandIn
 
         /// <summary>
         /// CREATE TABLE with its T-SQL column types kept: IDENTITY becomes INTEGER PRIMARY KEY
-        /// AUTOINCREMENT (its separate PRIMARY KEY dropped), character columns compare without case as
-        /// in SQL Server's default collation, (max) sizes become a number, ON [PRIMARY] and WITH (...) go.
+        /// AUTOINCREMENT (its separate PRIMARY KEY dropped), character columns take the collation CI_AS,
+        /// (max) sizes become a number, ON [PRIMARY] and WITH (...) go.
         /// </summary>
         public static string CreateTable(List<Tok> t, Func<string> sysdatabases)
         {
@@ -501,7 +503,7 @@ namespace SqlServerStandIn
                     cols.Add(col + "INTEGER PRIMARY KEY AUTOINCREMENT " + Translate(c, e, c.Count, vars, sysdatabases));
                 }
                 else
-                    cols.Add(col + type + (CharTypes.Contains(BaseType(type)) ? " COLLATE NOCASE " : " ") + Translate(c, e, c.Count, vars, sysdatabases));
+                    cols.Add(col + type + (CharTypes.Contains(BaseType(type)) ? " COLLATE CI_AS " : " ") + Translate(c, e, c.Count, vars, sysdatabases));
             }
             if (vars.Count > 0)
                 throw new TSqlError(128, "Variables are not allowed in CREATE TABLE.", 15);
@@ -593,6 +595,48 @@ namespace SqlServerStandIn
     class FnLen : SqliteFunction
     {
         public override object Invoke(object[] a) => a[0] is DBNull ? null : (object)(long)System.Convert.ToString(a[0], CultureInfo.InvariantCulture).TrimEnd(' ').Length;
+    }
+
+    /// <summary>SQL Server's default collation: case-insensitive, trailing blanks ignored.</summary>
+    [SqliteFunction(Name = "CI_AS", FuncType = FunctionType.Collation)]
+    class CollationCI : SqliteFunction
+    {
+        public override int Compare(string a, string b) => string.Compare(a.TrimEnd(' '), b.TrimEnd(' '), CultureInfo.InvariantCulture, CompareOptions.IgnoreCase);
+    }
+
+    /// <summary>T-SQL LIKE: % _ [set] [^set], without regard to case (SQLite's folds ASCII only).</summary>
+    [SqliteFunction(Name = "like", Arguments = 2, FuncType = FunctionType.Scalar)]
+    class FnLike : SqliteFunction
+    {
+        static readonly ConcurrentDictionary<string, Regex> patterns = new ConcurrentDictionary<string, Regex>();
+
+        public override object Invoke(object[] a)
+        {
+            if (a[0] is DBNull || a[1] is DBNull)
+                return null;
+            Regex re = patterns.GetOrAdd(System.Convert.ToString(a[0], CultureInfo.InvariantCulture), Pattern);
+            return re.IsMatch(System.Convert.ToString(a[1], CultureInfo.InvariantCulture)) ? 1L : 0L;
+        }
+
+        static Regex Pattern(string p)
+        {
+            var sb = new StringBuilder("^");
+            for (int i = 0; i < p.Length; i++)
+            {
+                int end = p[i] == '[' ? p.IndexOf(']', i + 2) : -1;
+                if (p[i] == '%') sb.Append(".*");
+                else if (p[i] == '_') sb.Append('.');
+                else if (end < 0) sb.Append(Regex.Escape(p[i].ToString()));
+                else
+                {
+                    string set = p.Substring(i + 1, end - i - 1);
+                    bool not = set[0] == '^' && set.Length > 1;
+                    sb.Append(not ? "[^" : "[").Append(string.Concat((not ? set.Substring(1) : set).Select(c => c == '-' ? "-" : Regex.Escape(c.ToString())))).Append(']');
+                    i = end;
+                }
+            }
+            return new Regex(sb.Append('$').ToString(), RegexOptions.IgnoreCase | RegexOptions.Singleline | RegexOptions.CultureInvariant);
+        }
     }
 
     /// <summary>DATEDIFF(unit, a, b): the unit boundaries crossed from a to b.</summary>

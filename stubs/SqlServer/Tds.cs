@@ -388,7 +388,7 @@ namespace SqlServerStandIn
             foreach (Column col in cols)
             {
                 w.Write(0u);             // user type
-                w.Write((ushort)0x0009); // nullable, updatable
+                w.Write((ushort)0x0009); // nullable, updatability unknown
                 col.WriteType(w);
                 w.Write(Collation, 0, col.Collated ? 5 : 0);
                 BVarChar(col.Name);
