@@ -363,7 +363,8 @@ namespace SqlServerStandIn
             int status = Call(name, args);
             if (result != null)
                 result.Value = (long)status;
-            output.ProcDone(status);
+            if (depth == 0)   // a procedure called from a procedure ends without tokens of its own
+                output.ProcDone(status);
         }
 
         void Ddl(List<Tok> t, Scope sc)
@@ -533,8 +534,9 @@ namespace SqlServerStandIn
                 for (int i = 0; i < r.FieldCount; i++)
                 {
                     string n = r.GetName(i);
-                    // An expression without an alias has no name in SQL Server.
-                    rs.Names[i] = n.Length == 0 || n.IndexOfAny("( '@+-*/".ToCharArray()) >= 0 || char.IsDigit(n[0]) ? "" : n;
+                    // An expression without an alias (SQLite names it by its text) has no name in SQL Server.
+                    rs.Names[i] = n.Length == 0 || n.IndexOfAny("('@".ToCharArray()) >= 0 || char.IsDigit(n[0])
+                        || n.StartsWith("CASE ", StringComparison.OrdinalIgnoreCase) || n.Equals("NULL", StringComparison.OrdinalIgnoreCase) ? "" : n;
                     rs.Types[i] = r.GetDataTypeName(i);
                 }
                 while (r.Read())
