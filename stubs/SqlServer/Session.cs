@@ -96,10 +96,7 @@ namespace SqlServerStandIn
         public void Batch(string batch)
         {
             text = batch;
-            var sc = new Scope();
-            foreach (Stmt s in TSql.Parse(TSql.Lex(batch)))
-                if (!Exec(s, sc))
-                    break;
+            Exec(new Stmt { Body = TSql.Parse(TSql.Lex(batch)) }, new Scope());
         }
 
         /// <summary>Runs a procedure (or sp_executesql) with its arguments, named or by position.</summary>
@@ -161,9 +158,7 @@ namespace SqlServerStandIn
             depth++;
             try
             {
-                foreach (Stmt s in body)
-                    if (!Exec(s, sc))
-                        break;
+                Exec(new Stmt { Body = body }, sc);
                 return sc.Return;
             }
             finally
@@ -243,13 +238,9 @@ namespace SqlServerStandIn
             switch (t[0].S.ToUpperInvariant())
             {
                 case "SELECT": Select(t, sc); break;
-                case "INSERT": Dml(t, 0, sc, CmdInsert); break;
-                case "UPDATE": Dml(t, 0, sc, CmdUpdate); break;
-                case "DELETE": Dml(t, 0, sc, CmdDelete); break;
-                case "TRUNCATE":   // TRUNCATE TABLE x
-                    t = new List<Tok> { new Tok { K = K.Word, S = "DELETE" }, new Tok { K = K.Word, S = "FROM" } }.Concat(t.Skip(2)).ToList();
-                    Dml(t, 0, sc, CmdDelete);
-                    break;
+                case "INSERT": Dml(t, sc, CmdInsert); break;
+                case "UPDATE": Dml(t, sc, CmdUpdate); break;
+                case "DELETE": Dml(t, sc, CmdDelete); break;
                 case "SET": Set(t, sc); break;
                 case "DECLARE": Declare(t, sc); break;
                 case "RETURN":
@@ -259,11 +250,10 @@ namespace SqlServerStandIn
                 case "BEGIN": Begin(); break;
                 case "COMMIT": Commit(); break;
                 case "ROLLBACK": Rollback(); break;
-                case "PRINT": break;
                 case "USE":
                     Use(t.Count > 1 ? t[1].S : throw TSql.Syntax("USE"), true);
                     break;
-                case "CREATE": case "ALTER": case "DROP": Ddl(t, sc); break;
+                case "CREATE": case "DROP": Ddl(t, sc); break;
                 case "BACKUP": case "RESTORE": BackupRestore(t); break;
                 default: throw new TSqlError(156, "Incorrect syntax near the keyword '" + t[0].S + "'.", 15);
             }
@@ -303,10 +293,10 @@ namespace SqlServerStandIn
             output.Rows(Query(t, sc), depth > 0);
         }
 
-        void Dml(List<Tok> t, int from, Scope sc, ushort cmd)
+        void Dml(List<Tok> t, Scope sc, ushort cmd)
         {
             var vars = new HashSet<string>();
-            long n = NonQuery(Translate(t, from, t.Count, vars), Bind(vars, sc));
+            long n = NonQuery(Translate(t, 0, t.Count, vars), Bind(vars, sc));
             if (cmd == CmdInsert && n > 0)
                 sc.Identity = Scalar("SELECT last_insert_rowid()", null);
             output.Done(depth > 0, cmd, n);
@@ -397,12 +387,9 @@ namespace SqlServerStandIn
             Proc p = TSql.ParseProc(t);
             NonQuery("CREATE TABLE IF NOT EXISTS __procs (name TEXT PRIMARY KEY COLLATE NOCASE, body TEXT)", null);
             var name = new Dictionary<string, object> { { "@name", p.Name }, { "@body", text.Substring(t[0].Pos) } };
-            bool exists = Scalar("SELECT count(*) FROM __procs WHERE name = @name", name) is long n && n > 0;
-            if (t[0].Is("CREATE") && exists)
+            if (Scalar("SELECT count(*) FROM __procs WHERE name = @name", name) is long n && n > 0)
                 throw new TSqlError(2714, "There is already an object named '" + p.Name + "' in the database.");
-            if (t[0].Is("ALTER") && !exists)
-                throw new TSqlError(208, "Invalid object name '" + p.Name + "'.");
-            NonQuery("INSERT OR REPLACE INTO __procs (name, body) VALUES (@name, @body)", name);
+            NonQuery("INSERT INTO __procs (name, body) VALUES (@name, @body)", name);
         }
 
         /// <summary>DROP PROC[EDURE] [IF EXISTS] name [, name]</summary>
@@ -457,11 +444,7 @@ namespace SqlServerStandIn
                 throw new TSqlError(1801, "Database '" + name + "' already exists. Choose a different database name.");
             if (name.Length == 0 || name.IndexOfAny(Path.GetInvalidFileNameChars()) >= 0 || name.Contains(".."))
                 throw new TSqlError(50000, "'" + name + "' is not a valid database name.");
-            using (var c = new SqliteConnection("Data Source=" + Path.Combine(server.DataFolder, name + ".sqlite")))
-            {
-                c.Open();
-                new SqliteCommand("CREATE TABLE __procs (name TEXT PRIMARY KEY COLLATE NOCASE, body TEXT)", c).ExecuteNonQuery();
-            }
+            File.Create(Path.Combine(server.DataFolder, name + ".sqlite")).Dispose();   // an empty file is an empty database
         }
 
         /// <summary>

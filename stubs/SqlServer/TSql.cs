@@ -202,7 +202,7 @@ namespace SqlServerStandIn
             }
             if (k.Is("ELSE") || k.Is("END"))
                 throw Syntax(k.S);
-            if ((k.Is("CREATE") || k.Is("ALTER")) && i + 1 < t.Count && (t[i + 1].Is("PROC") || t[i + 1].Is("PROCEDURE")))
+            if (k.Is("CREATE") && i + 1 < t.Count && (t[i + 1].Is("PROC") || t[i + 1].Is("PROCEDURE")))
             {
                 var all = t.GetRange(i, t.Count - i);
                 i = t.Count;
@@ -244,7 +244,7 @@ namespace SqlServerStandIn
             return t.GetRange(start, i - start);
         }
 
-        /// <summary>CREATE|ALTER PROC[EDURE] name [(] @p type [= default] [OUTPUT], ... [)] [WITH ...] AS body</summary>
+        /// <summary>CREATE PROC[EDURE] name [(] @p type [= default] [OUTPUT], ... [)] [WITH ...] AS body</summary>
         public static Proc ParseProc(List<Tok> t)
         {
             int i = 2;

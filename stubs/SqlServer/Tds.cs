@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net.Sockets;
 using System.Text;
 
@@ -302,46 +303,25 @@ namespace SqlServerStandIn
 
         #region Parameter values
 
-        /// <summary>Reads TYPE_INFO and the value of one RPC parameter as a CLR value (null for NULL).</summary>
+        /// <summary>
+        /// Reads TYPE_INFO and the value of one RPC parameter as a CLR value (null for NULL): the types
+        /// SqlClient sends for int, bit, float, datetime, (n)(var)char, varbinary, text and image.
+        /// </summary>
         object ReadValue(Reader r)
         {
             byte type = r.U8();
-            switch (type)
-            {
-                case 0x1F: return null;
-                case 0x30: return (long)r.U8();
-                case 0x32: return r.U8() != 0;
-                case 0x34: return (long)(short)r.U16();
-                case 0x38: return (long)(int)r.U32();
-                case 0x7F: return r.I64();
-                case 0x3E: return BitConverter.Int64BitsToDouble(r.I64());
-                case 0x3D: return Date((int)r.U32(), r.U32());
-            }
-            if (type == 0x26 || type == 0x68 || type == 0x6D || type == 0x6E || type == 0x6F || type == 0x24 || type == 0x6A || type == 0x6C)
+            if (type == 0x26 || type == 0x68 || type == 0x6D || type == 0x6F)   // INTN, BITN, FLTN, DATETIMN
             {
                 r.U8();   // max length
-                byte scale = 0;
-                if (type == 0x6A || type == 0x6C)
-                {
-                    r.U8();
-                    scale = r.U8();
-                }
-                int n = r.U8();
-                if (n == 0)
-                    return null;
-                int at = r.Pos;
+                int n = r.U8(), at = r.Pos;
                 r.Pos += n;
-                switch (type)
+                switch (n == 0 ? 0 : type)
                 {
+                    case 0: return null;
                     case 0x26: return n == 1 ? r.Data[at] : n == 2 ? BitConverter.ToInt16(r.Data, at) : n == 4 ? BitConverter.ToInt32(r.Data, at) : BitConverter.ToInt64(r.Data, at);
                     case 0x68: return r.Data[at] != 0;
                     case 0x6D: return n == 4 ? BitConverter.ToSingle(r.Data, at) : BitConverter.ToDouble(r.Data, at);
-                    case 0x6E: return (n == 4 ? BitConverter.ToInt32(r.Data, at) : ((long)BitConverter.ToInt32(r.Data, at) << 32) | BitConverter.ToUInt32(r.Data, at + 4)) / 10000m;
-                    case 0x6F: return n == 4 ? Epoch.AddDays(BitConverter.ToUInt16(r.Data, at)).AddMinutes(BitConverter.ToUInt16(r.Data, at + 2)) : Date(BitConverter.ToInt32(r.Data, at), BitConverter.ToUInt32(r.Data, at + 4));
-                    case 0x24: return new Guid(r.Bytes(at, 16)).ToString();
-                    default:
-                        decimal d = new decimal(BitConverter.ToInt32(r.Data, at + 1), n > 5 ? BitConverter.ToInt32(r.Data, at + 5) : 0, n > 9 ? BitConverter.ToInt32(r.Data, at + 9) : 0, r.Data[at] == 0, scale);
-                        return d;
+                    default: return Epoch.AddDays(BitConverter.ToInt32(r.Data, at)).AddMilliseconds(Math.Round(BitConverter.ToUInt32(r.Data, at + 4) * 10 / 3.0));
                 }
             }
             if (type == 0xA5 || type == 0xAD || type == 0xA7 || type == 0xAF || type == 0xE7 || type == 0xEF)
@@ -353,25 +333,18 @@ namespace SqlServerStandIn
                 byte[] data = plp ? r.Plp() : r.Short();
                 return data == null || enc == null ? (object)data : enc.GetString(data);
             }
-            if (type == 0x22 || type == 0x23 || type == 0x63)
+            if (type == 0x22 || type == 0x23)   // IMAGE, TEXT
             {
                 r.U32();
-                Encoding enc = type == 0x63 ? Encoding.Unicode : type == 0x23 ? Ansi : null;
-                if (enc != null)
+                if (type == 0x23)
                     r.Pos += 5;
                 uint n = r.U32();
                 if (n == 0xFFFFFFFF)
                     return null;
-                byte[] data = r.Bytes(r.Pos, (int)n);
-                r.Pos += (int)n;
-                return enc == null ? (object)data : enc.GetString(data);
+                byte[] data = r.Take((int)n);
+                return type == 0x22 ? (object)data : Ansi.GetString(data);
             }
             throw new TSqlError(8016, "The incoming RPC parameter type 0x" + type.ToString("X2") + " is not supported.");
-        }
-
-        static DateTime Date(int days, uint ticks)
-        {
-            return Epoch.AddDays(days).AddMilliseconds(Math.Round(ticks * 10 / 3.0));
         }
 
         #endregion Parameter values
@@ -393,11 +366,11 @@ namespace SqlServerStandIn
                 w.Write(Collation, 0, col.Collated ? 5 : 0);
                 BVarChar(col.Name);
             }
-            foreach (object[] row in rs.Rows)
+            for (int row = 0; row < rs.Rows.Count; row++)
             {
                 Token(0xD1);
-                for (int c = 0; c < cols.Length; c++)
-                    cols[c].WriteValue(w, row[c]);
+                foreach (Column col in cols)
+                    col.WriteValue(w, row);
             }
             Done(inProc, CmdSelect, rs.Rows.Count);
         }
@@ -519,6 +492,7 @@ namespace SqlServerStandIn
         public string Name;
         T type;
         byte scale;
+        object[] values;
 
         public bool Collated => type == T.NVarChar || type == T.NVarMax;
 
@@ -527,11 +501,8 @@ namespace SqlServerStandIn
             string decl = (rs.Types[c] ?? "").ToLowerInvariant();
             string b = decl.Split('(')[0].Trim();
             int size = decl.Contains("(") && int.TryParse(decl.Split('(', ',', ')')[1], out int n) ? n : 0;
-            object first = null;
-            foreach (object[] row in rs.Rows)
-                if ((first = row[c]) != null)
-                    break;
-            var col = new Column { Name = rs.Names[c] };
+            object first = rs.Rows.Select(row => row[c]).FirstOrDefault(v => v != null);
+            var col = new Column { Name = rs.Names[c], values = new object[rs.Rows.Count] };
             switch (b)
             {
                 case "int": case "integer": case "smallint": case "tinyint": col.type = T.Int; break;
@@ -547,32 +518,27 @@ namespace SqlServerStandIn
                 case "char": case "varchar": case "nchar": case "nvarchar": col.type = size > 4000 ? T.NVarMax : T.NVarChar; break;
                 case "text": case "ntext": col.type = T.NVarMax; break;
                 case "image": case "varbinary": case "binary": case "blob": col.type = T.VarBinMax; break;
-                default:
-                    col.type = first is long || first is int ? T.Int : first is double || first is float ? T.Float
-                        : first is decimal ? T.Money : first is bool ? T.Bit : first is DateTime ? T.DateTime
-                        : first is byte[] ? T.VarBinMax : first is string ? T.DateTime : T.Int;
+                default:   // computed: by the value; text goes as datetime when it reads as one (GETDATE(), DATEADD)
+                    col.type = first is long || first is int ? T.Int : first is double ? T.Float : first is decimal ? T.Money
+                        : first is bool ? T.Bit : first is DateTime || first is string ? T.DateTime : first is byte[] ? T.VarBinMax : T.Int;
                     break;
             }
-            foreach (object[] row in rs.Rows)
+            // Each value as the column's type; one that does not fit widens int to bigint, else the
+            // column to nvarchar, and the values are converted again.
+            for (int i = 0; i < col.values.Length; i++)
             {
-                if (row[c] == null)
+                object raw = rs.Rows[i][c];
+                if (raw == null)
                     continue;
-                object v = col.Convert(row[c]);
-                if (v == null && col.type == T.Int)
-                {
-                    col.type = T.BigInt;
-                    v = col.Convert(row[c]);
-                }
+                object v = col.values[i] = col.Convert(raw);
                 if (v == null)
                 {
-                    col.type = T.NVarChar;
-                    break;
+                    col.type = col.type == T.Int ? T.BigInt : T.NVarChar;
+                    i = -1;
                 }
+                else if (col.type == T.NVarChar && ((string)v).Length > 4000)
+                    col.type = T.NVarMax;
             }
-            if (col.type == T.NVarChar)
-                foreach (object[] row in rs.Rows)
-                    if (row[c] != null && Text(row[c]).Length > 4000)
-                        col.type = T.NVarMax;
             return col;
         }
 
@@ -626,9 +592,9 @@ namespace SqlServerStandIn
             }
         }
 
-        public void WriteValue(BinaryWriter w, object raw)
+        public void WriteValue(BinaryWriter w, int row)
         {
-            object v = raw == null ? null : Convert(raw);
+            object v = values[row];
             bool plp = type == T.NVarMax || type == T.VarBinMax;
             if (v == null)
             {
@@ -699,10 +665,11 @@ namespace SqlServerStandIn
         public long I64() { Pos += 8; return BitConverter.ToInt64(Data, Pos - 8); }
         public string UString(int chars) { Pos += chars * 2; return Encoding.Unicode.GetString(Data, Pos - chars * 2, chars * 2); }
 
-        public byte[] Bytes(int at, int n)
+        public byte[] Take(int n)
         {
             var b = new byte[n];
-            Array.Copy(Data, at, b, 0, n);
+            Array.Copy(Data, Pos, b, 0, n);
+            Pos += n;
             return b;
         }
 
@@ -710,10 +677,7 @@ namespace SqlServerStandIn
         public byte[] Short()
         {
             int n = U16();
-            if (n == 0xFFFF)
-                return null;
-            Pos += n;
-            return Bytes(Pos - n, n);
+            return n == 0xFFFF ? null : Take(n);
         }
 
         /// <summary>A partially length-prefixed value: ULONGLONG total, then chunks up to a zero one.</summary>
