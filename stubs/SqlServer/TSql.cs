@@ -22,7 +22,6 @@ namespace SqlServerStandIn
 
         public bool Is(string word) => (K == K.Word || K == K.Name) && string.Equals(S, word, StringComparison.OrdinalIgnoreCase);
         public bool Op(string op) => K == K.Op && S == op;
-        public override string ToString() => S;
     }
 
     /// <summary>
@@ -378,7 +377,6 @@ namespace SqlServerStandIn
                     i = e;
                 }
                 else if (up == "ISNULL" && call) sb.Append("ifnull");
-                else if (up == "CURRENT_TIMESTAMP") sb.Append("GETDATE()");
                 else if (up == "CLUSTERED" || up == "NONCLUSTERED") { }
                 else if (up == "SYSDATABASES") sb.Append('(').Append(sysdatabases()).Append(')');
                 else if (up == "SCOPE_IDENTITY" && call)
@@ -518,12 +516,13 @@ namespace SqlServerStandIn
     /// <summary>The T-SQL functions SQLite lacks, registered once for every connection.</summary>
     static class Functions
     {
+        static readonly object gate = new object();
         static bool registered;
         static readonly string[] Formats = { "yyyy-MM-dd HH:mm:ss.fff", "yyyy-MM-dd HH:mm:ss", "yyyy-MM-dd HH:mm", "yyyy-MM-dd", "yyyy-MM-ddTHH:mm:ss.fff", "yyyy-MM-ddTHH:mm:ss", "yyyyMMdd" };
 
         public static void Register()
         {
-            lock (Formats)
+            lock (gate)
             {
                 if (registered)
                     return;
