@@ -19,14 +19,15 @@ namespace TorriTia.DbObjects
 
         /// <summary>
         /// The connection string 'TorriTia' of the config file, read on every call so that the one
-        /// the setup wizard saves is used at once.
+        /// the setup wizard saves is used at once. The file is opened anew because Mono's
+        /// RefreshSection does nothing: ConfigurationManager.ConnectionStrings keeps what it read first.
         /// </summary>
         public static string ConnectionString
         {
             get
             {
-                ConfigurationManager.RefreshSection("connectionStrings");
-                return ConfigurationManager.ConnectionStrings["TorriTia"].ConnectionString;
+                Configuration conf = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
+                return conf.ConnectionStrings.ConnectionStrings["TorriTia"].ConnectionString;
             }
         }
 
