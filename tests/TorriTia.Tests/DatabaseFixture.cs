@@ -30,7 +30,8 @@ namespace TorriTia.Tests
             cn.InitialCatalog = DatabaseName;
             RunScript("DatabaseScript.sql", cn.ConnectionString, false);
 
-            // As Common.setConfigConnectionString: rewrite the config file, then drop the cached section.
+            // As Common.setConfigConnectionString, whose own string (Integrated Security=True) makes
+            // Mono's SqlClient try Kerberos and fail: rewrite the config file, then drop the cached section.
             Configuration conf = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
             conf.ConnectionStrings.ConnectionStrings["TorriTia"].ConnectionString = cn.ConnectionString;
             conf.Save(ConfigurationSaveMode.Modified);
@@ -43,6 +44,7 @@ namespace TorriTia.Tests
         /// </summary>
         static void RunScript(string file, string connectionString, bool createDatabase)
         {
+            // The bin folder: the runner shadow-copies assemblies, so Common.GetCurrentPath() is not it.
             string text = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, file));
             text = Regex.Replace(text, "GO", ";");
             if (createDatabase)
