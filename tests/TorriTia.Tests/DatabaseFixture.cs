@@ -30,12 +30,7 @@ namespace TorriTia.Tests
             cn.InitialCatalog = DatabaseName;
             RunScript("DatabaseScript.sql", cn.ConnectionString, false);
 
-            // As Common.setConfigConnectionString, whose own string (Integrated Security=True) makes
-            // Mono's SqlClient try Kerberos and fail: rewrite the config file, then drop the cached section.
-            Configuration conf = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
-            conf.ConnectionStrings.ConnectionStrings["TorriTia"].ConnectionString = cn.ConnectionString;
-            conf.Save(ConfigurationSaveMode.Modified);
-            ConfigurationManager.RefreshSection("connectionStrings");
+            App_Code.Utilities.Common.setConfigConnectionString(cn.DataSource, DatabaseName, Login, Password);
         }
 
         /// <summary>

@@ -196,7 +196,7 @@ namespace TorriTia.App_Code.Utilities
             // The config file must hold a connection string named "TorriTia". Otherwise Connection
             // is null and the next line throws.
             ConnectionStringSettings Connection = Conf.ConnectionStrings.ConnectionStrings["TorriTia"];
-            Connection.ConnectionString = @"Trusted_Connection=True;User ID=" + UserID + ";Password=" + Password + ";Initial Catalog=" + DatabaseName + ";Data Source=" + ServerName + ";Integrated Security=True";
+            Connection.ConnectionString = @"User ID=" + UserID + ";Password=" + Password + ";Initial Catalog=" + DatabaseName + ";Data Source=" + ServerName;
             
             Conf.Save(ConfigurationSaveMode.Modified);
             System.Configuration.ConfigurationManager.RefreshSection("connectionStrings");
