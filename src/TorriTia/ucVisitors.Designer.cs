@@ -390,6 +390,7 @@ namespace TorriTia
             this.txtVisitorID.Font = new System.Drawing.Font("Verdana", 9.25F);
             this.txtVisitorID.Location = new System.Drawing.Point(123, 16);
             this.txtVisitorID.Mask = "0000000";
+            this.txtVisitorID.PromptChar = ' ';
             this.txtVisitorID.Name = "txtVisitorID";
             this.txtVisitorID.Size = new System.Drawing.Size(44, 15);
             this.txtVisitorID.TabIndex = 43;
