@@ -81,7 +81,9 @@ namespace TorriTia
             // another DataSet throws.
             ds1.Tables.Add(_DTEmployees.Copy());
 
-            String sPath = @"c:\TorriTia";
+            // c:\TorriTia on Windows (the root of the drive holding the temporary folder), /TorriTia
+            // under Mono, where a drive letter does not map the same way in every file call.
+            String sPath = Path.Combine(Path.GetPathRoot(Path.GetTempPath()), "TorriTia");
             string sFile = "EmployeeReport.xls";
 
             try
@@ -1361,7 +1363,12 @@ namespace TorriTia
                 // previous one.
                 if (File.Exists(sPath + "\\" + sFile))
                 {
-                    Process.Start(sPath + "\\" + sFile);
+                    // Mono's shell execute fails on a document rather than hand it to xdg-open,
+                    // so there the file goes to xdg-open by name.
+                    if (Path.DirectorySeparatorChar == '/')
+                        Process.Start("xdg-open", "\"" + Path.Combine(sPath, sFile) + "\"");
+                    else
+                        Process.Start(sPath + "\\" + sFile);
                 }
             }
         }
@@ -1577,6 +1584,12 @@ namespace TorriTia
             cmbMTOMFromMonth.Text = Common.getMonth(System.DateTime.Now.Month);
             cmbMTOMToMonth.Text = Common.getMonth(System.DateTime.Now.Month);
 
+            // The designer's year lists end at a fixed year; each is extended to the current year
+            // so that the year set just below is one of its items.
+            foreach (ComboBox cmbYear in new ComboBox[] { cmbMonthwiseYear, cmbMTOMYear, cmbYearwiseYear, cmbYTOYFromYear, cmbYTOYToYear })
+                for (int year = Convert.ToInt32(cmbYear.Items[cmbYear.Items.Count - 1]) + 1; year <= System.DateTime.Now.Year; year++)
+                    cmbYear.Items.Add(year.ToString());
+
             cmbMonthwiseYear.Text = System.DateTime.Now.Year.ToString();
             cmbMTOMYear.Text = System.DateTime.Now.Year.ToString();
             cmbYearwiseYear.Text = System.DateTime.Now.Year.ToString();
@@ -1694,6 +1707,7 @@ namespace TorriTia
             cmbGender.Text = "Select";
 
             chkCanccelled.Enabled = true;
+            chkCanccelled.Checked = false;
             cmbField.Enabled = true;
 
             chkRenewal.Enabled = true;

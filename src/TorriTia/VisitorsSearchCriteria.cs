@@ -209,6 +209,12 @@ namespace TorriTia
             this.cmbMTOMFromMonth.Text = Common.getMonth(DateTime.Now.Month);
             this.cmbMTOMToMonth.Text = Common.getMonth(DateTime.Now.Month);
 
+            // The designer's year lists end at a fixed year; each is extended to the current year
+            // so that the year set just below is one of its items.
+            foreach (ComboBox cmbYear in new ComboBox[] { this.cmbMonthwiseYear, this.cmbMTOMYear, this.cmbYearwiseYear, this.cmbYTOYFromYear, this.cmbYTOYToYear })
+                for (int year = Convert.ToInt32(cmbYear.Items[cmbYear.Items.Count - 1]) + 1; year <= DateTime.Now.Year; year++)
+                    cmbYear.Items.Add(year.ToString());
+
             this.cmbMonthwiseYear.Text = DateTime.Now.Year.ToString();
             this.cmbMTOMYear.Text = DateTime.Now.Year.ToString();
             this.cmbYearwiseYear.Text = DateTime.Now.Year.ToString();
