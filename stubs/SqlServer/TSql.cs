@@ -22,7 +22,6 @@ namespace SqlServerStandIn
 
         public bool Is(string word) => (K == K.Word || K == K.Name) && string.Equals(S, word, StringComparison.OrdinalIgnoreCase);
         public bool Op(string op) => K == K.Op && S == op;
-        public override string ToString() => S;
     }
 
     /// <summary>
@@ -202,7 +201,7 @@ namespace SqlServerStandIn
             }
             if (k.Is("ELSE") || k.Is("END"))
                 throw Syntax(k.S);
-            if ((k.Is("CREATE") || k.Is("ALTER")) && i + 1 < t.Count && (t[i + 1].Is("PROC") || t[i + 1].Is("PROCEDURE")))
+            if (k.Is("CREATE") && i + 1 < t.Count && (t[i + 1].Is("PROC") || t[i + 1].Is("PROCEDURE")))
             {
                 var all = t.GetRange(i, t.Count - i);
                 i = t.Count;
@@ -236,7 +235,7 @@ namespace SqlServerStandIn
                         continue;
                     if (x.Is("SELECT") && insertSelect) { insertSelect = false; continue; }
                     if (x.Is("SET") && updateSet) { updateSet = false; continue; }
-                    if ((x.Is("DELETE") || x.Is("UPDATE")) && prev.Is("ON"))
+                    if ((x.Is("DELETE") || x.Is("UPDATE")) && prev.Is("ON") && (first == null || !first.Is("SET")))
                         continue;
                     break;
                 }
@@ -244,7 +243,7 @@ namespace SqlServerStandIn
             return t.GetRange(start, i - start);
         }
 
-        /// <summary>CREATE|ALTER PROC[EDURE] name [(] @p type [= default] [OUTPUT], ... [)] [WITH ...] AS body</summary>
+        /// <summary>CREATE PROC[EDURE] name [(] @p type [= default] [OUTPUT], ... [)] [WITH ...] AS body</summary>
         public static Proc ParseProc(List<Tok> t)
         {
             int i = 2;
@@ -378,7 +377,6 @@ namespace SqlServerStandIn
                     i = e;
                 }
                 else if (up == "ISNULL" && call) sb.Append("ifnull");
-                else if (up == "CURRENT_TIMESTAMP") sb.Append("GETDATE()");
                 else if (up == "CLUSTERED" || up == "NONCLUSTERED") { }
                 else if (up == "SYSDATABASES") sb.Append('(').Append(sysdatabases()).Append(')');
                 else if (up == "SCOPE_IDENTITY" && call)
@@ -518,12 +516,13 @@ namespace SqlServerStandIn
     /// <summary>The T-SQL functions SQLite lacks, registered once for every connection.</summary>
     static class Functions
     {
+        static readonly object gate = new object();
         static bool registered;
         static readonly string[] Formats = { "yyyy-MM-dd HH:mm:ss.fff", "yyyy-MM-dd HH:mm:ss", "yyyy-MM-dd HH:mm", "yyyy-MM-dd", "yyyy-MM-ddTHH:mm:ss.fff", "yyyy-MM-ddTHH:mm:ss", "yyyyMMdd" };
 
         public static void Register()
         {
-            lock (Formats)
+            lock (gate)
             {
                 if (registered)
                     return;
