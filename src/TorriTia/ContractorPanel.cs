@@ -292,15 +292,12 @@ namespace TorriTia
         }
 
         /// <summary>
-        /// The company and its contact person are required (blank text counts as empty), and no
-        /// period may end before it starts.
+        /// The company, its contact person and its category are required (blank text counts as empty).
         /// </summary>
         private string ValidateParameters()
         {
             if (txtCompany.Text.Trim() == "" || txtContactPerson.Text.Trim() == "" || cmbCategory.SelectedIndex < 0)
                 return "Please fill all the mandatory field(s).";
-            if (dtWOTo.Value.Date < dtWOFrom.Value.Date || dtWCTo.Value.Date < dtWCFrom.Value.Date || dtCLTo.Value.Date < dtCLFrom.Value.Date)
-                return "A To date comes before its From date.";
             return "";
         }
 

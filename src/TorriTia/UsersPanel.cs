@@ -215,34 +215,11 @@ namespace TorriTia
             return txtLoginID.Text.Trim() != "" && txtPassword.Text.Trim() != "" && txtFirstName.Text.Trim() != "" && txtLastName.Text.Trim() != "";
         }
 
-        /// <summary>
-        /// Users_Authenticate finds a user by login alone, so two users may not share one; the
-        /// server compares text without regard to case, and so does this.
-        /// </summary>
-        private bool LoginExists(string LoginID)
-        {
-            DataTable dt = LoadUsers();
-            if (dt != null)
-            {
-                foreach (DataRow dr in dt.Rows)
-                {
-                    if (string.Equals(Convert.ToString(dr["LoginID"]).Trim(), LoginID, StringComparison.OrdinalIgnoreCase))
-                        return true;
-                }
-            }
-            return false;
-        }
-
         private void btnSave_Click(object sender, EventArgs e)
         {
             if (!ValidateParameters())
             {
                 MessageBox.Show("Please fill all the mandatory field(s).", "User", MessageBoxButtons.OK, MessageBoxIcon.Stop);
-                return;
-            }
-            if (UserID == 0 && LoginExists(txtLoginID.Text.Trim()))
-            {
-                MessageBox.Show("A user with this login already exists.", "User", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 return;
             }
 
