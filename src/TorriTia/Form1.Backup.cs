@@ -16,7 +16,7 @@ namespace TorriTia
         /// </summary>
         private void btnBackUp_Click(object sender, System.EventArgs e)
         {
-            SQLServer srv = new SQLServerClass();
+            SQLServer srv = new SQLServer();
             try
             {
                 Directory.CreateDirectory(BackupDirectory);
@@ -24,7 +24,7 @@ namespace TorriTia
                     File.Delete(BackupFileName);
 
                 srv.Connect(ConfigurationManager.AppSettings["SERVER"], ConfigurationManager.AppSettings["USERID"], ConfigurationManager.AppSettings["PASSWORD"]);
-                Backup bak = new BackupClass();
+                Backup bak = new Backup();
                 bak.Action = SQLDMO_BACKUP_TYPE.SQLDMOBackup_Database;
                 bak.Database = ConfigurationManager.AppSettings["DATABASE"];
                 bak.Files = BackupFileName;

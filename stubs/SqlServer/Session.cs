@@ -254,7 +254,7 @@ namespace SqlServerStandIn
                     Use(t.Count > 1 ? t[1].S : throw TSql.Syntax("USE"), true);
                     break;
                 case "CREATE": case "DROP": Ddl(t, sc); break;
-                case "BACKUP": case "RESTORE": BackupRestore(t); break;
+                case "BACKUP": case "RESTORE": BackupRestore(t, sc); break;
                 default: throw new TSqlError(156, "Incorrect syntax near the keyword '" + t[0].S + "'.", 15);
             }
             return true;
@@ -450,10 +450,12 @@ namespace SqlServerStandIn
         /// <summary>
         /// BACKUP DATABASE [x] TO DISK = 'path' copies the file (through SQLite, so that the copy is
         /// consistent); RESTORE DATABASE [x] FROM DISK = 'path' [WITH REPLACE] copies it back.
-        /// Backslashes in the path become slashes.
+        /// Backslashes in the path become slashes. Either may be given as a variable.
         /// </summary>
-        void BackupRestore(List<Tok> t)
+        void BackupRestore(List<Tok> t, Scope sc)
         {
+            // The database and the file may come as variables (parameters of sp_executesql).
+            t = t.Select(x => x.K == K.Var && sc.Vars.TryGetValue(x.S, out Var v) ? new Tok { K = K.Str, S = Convert.ToString(v.Value), Pos = x.Pos } : x).ToList();
             int i = 2, disk = t.FindIndex(x => x.Is("DISK"));
             if (t.Count < 3 || !t[1].Is("DATABASE") || disk < 0 || disk + 2 >= t.Count || t[disk + 2].K != K.Str)
                 throw TSql.Syntax(t[0].S);
