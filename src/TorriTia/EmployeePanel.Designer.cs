@@ -1,0 +1,87 @@
+namespace TorriTia
+{
+    partial class EmployeePanel
+    {
+        /// <summary> 
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary> 
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+
+        /// <summary> 
+        /// Required method for Designer support - do not modify 
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.pnl_top = new System.Windows.Forms.Panel();
+            this.pnl_Header_bg = new System.Windows.Forms.Panel();
+            this.pnl_content = new System.Windows.Forms.Panel();
+            this.pnl_top.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // pnl_top
+            // 
+            this.pnl_top.BackColor = System.Drawing.Color.White;
+            this.pnl_top.Controls.Add(this.pnl_Header_bg);
+            this.pnl_top.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnl_top.Location = new System.Drawing.Point(0, 0);
+            this.pnl_top.Name = "pnl_top";
+            this.pnl_top.Size = new System.Drawing.Size(752, 26);
+            this.pnl_top.TabIndex = 2;
+            // 
+            // pnl_Header_bg
+            // 
+            this.pnl_Header_bg.BackgroundImage = global::TorriTia.Properties.Resources.Menu_Border;
+            this.pnl_Header_bg.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.pnl_Header_bg.Location = new System.Drawing.Point(0, 25);
+            this.pnl_Header_bg.Name = "pnl_Header_bg";
+            this.pnl_Header_bg.Size = new System.Drawing.Size(752, 1);
+            this.pnl_Header_bg.TabIndex = 2;
+            // 
+            // pnl_content
+            // 
+            this.pnl_content.BackColor = System.Drawing.Color.White;
+            this.pnl_content.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnl_content.Location = new System.Drawing.Point(0, 26);
+            this.pnl_content.Name = "pnl_content";
+            this.pnl_content.Size = new System.Drawing.Size(752, 534);
+            this.pnl_content.TabIndex = 3;
+            // 
+            // EmployeePanel
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.Color.Transparent;
+            this.Controls.Add(this.pnl_content);
+            this.Controls.Add(this.pnl_top);
+            this.Name = "EmployeePanel";
+            this.Size = new System.Drawing.Size(752, 560);
+            this.Load += new System.EventHandler(this.EmployeePanel_Load);
+            this.pnl_top.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.Panel pnl_top;
+        private System.Windows.Forms.Panel pnl_content;
+        private System.Windows.Forms.Panel pnl_Header_bg;
+        private ucEmployees objEmployees = new ucEmployees();
+    }
+}
