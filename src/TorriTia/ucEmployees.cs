@@ -2890,7 +2890,7 @@ namespace TorriTia
             NextDueDate = frmMedicalInfo.NextDueDate;
             PFMemberShip = frmMedicalInfo.PFMemberShip;
             PFNO = frmMedicalInfo.PFNo;
-            MedicalCheckUp = frmMedicalInfo.PFMemberShip;
+            MedicalCheckUp = frmMedicalInfo.MedicalCheckUp;
             WC = frmMedicalInfo.WC;
 
             PFExtendedUpto = frmMedicalInfo.PFExtendedUpto;

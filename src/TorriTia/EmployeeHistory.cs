@@ -1,0 +1,53 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+
+namespace TorriTia
+{
+    /// <summary>
+    /// The renewal chain of a worker: the given record first, then each record it renewed, found
+    /// through ParentEmployee.
+    /// </summary>
+    public partial class EmployeeHistory : Form
+    {
+        private int EmployeeID = 0;
+
+        public EmployeeHistory(int EmployeeID)
+        {
+            InitializeComponent();
+            dvHistory.AutoGenerateColumns = false;
+            this.EmployeeID = EmployeeID;
+        }
+
+        private void EmployeeHistory_Load(object sender, EventArgs e)
+        {
+            BLL.Employee objEmployee = new BLL.Employee();
+            DataTable dtHistory = null;
+            // The ids already shown stop the walk, should the chain ever point back into itself.
+            HashSet<int> shown = new HashSet<int>();
+            int id = EmployeeID;
+            while (id != 0 && shown.Add(id))
+            {
+                DataTable dt = objEmployee.getEmployeeByEmployeeID(id);
+                if (dt.Rows.Count == 0)
+                {
+                    break;
+                }
+                if (dtHistory == null)
+                {
+                    dtHistory = dt.Clone();
+                }
+                dtHistory.ImportRow(dt.Rows[0]);
+                // The first record of the chain has no parent.
+                id = dt.Rows[0]["ParentEmployee"] == DBNull.Value ? 0 : Convert.ToInt32(dt.Rows[0]["ParentEmployee"]);
+            }
+            dvHistory.DataSource = dtHistory;
+        }
+
+        private void btnClose_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+    }
+}
