@@ -46,17 +46,43 @@ namespace TorriTia
             printPreviewDialog1.ShowDialog(this);
         }
 
-        /// <summary>
-        /// The card is printed as it shows on screen, at the top left of the page's margins.
-        /// </summary>
         private void printDocument1_PrintPage(object sender, PrintPageEventArgs e)
         {
-            using (Bitmap card = new Bitmap(pnlPass.Width, pnlPass.Height))
-            {
-                pnlPass.DrawToBitmap(card, new Rectangle(0, 0, pnlPass.Width, pnlPass.Height));
-                e.Graphics.DrawImage(card, e.MarginBounds.Left, e.MarginBounds.Top, pnlPass.Width, pnlPass.Height);
-            }
+            DrawCard(e.Graphics, pnlPass, e.MarginBounds.Location);
             e.HasMorePages = false;
+        }
+
+        /// <summary>
+        /// Draws the card as it shows on screen, with its top left corner at Origin: its frame, the
+        /// photo and the text of every label. The card is drawn control by control, because
+        /// Control.DrawToBitmap leaves the child controls out under Mono.
+        /// </summary>
+        internal static void DrawCard(Graphics g, Panel Card, Point Origin)
+        {
+            g.DrawRectangle(Pens.Black, Origin.X, Origin.Y, Card.Width, Card.Height);
+            foreach (Control c in Card.Controls)
+            {
+                Rectangle r = new Rectangle(Origin.X + c.Left, Origin.Y + c.Top, c.Width, c.Height);
+                PictureBox pct = c as PictureBox;
+                if (pct != null)
+                {
+                    if (pct.Image != null)
+                    {
+                        g.DrawImage(pct.Image, r);
+                    }
+                    g.DrawRectangle(Pens.Black, r);
+                    continue;
+                }
+                using (Brush brush = new SolidBrush(c.ForeColor))
+                using (StringFormat format = new StringFormat())
+                {
+                    if (((Label)c).TextAlign == ContentAlignment.MiddleCenter)
+                    {
+                        format.Alignment = StringAlignment.Center;
+                    }
+                    g.DrawString(c.Text, c.Font, brush, r, format);
+                }
+            }
         }
 
         private void btnClose_Click(object sender, EventArgs e)

@@ -52,16 +52,9 @@ namespace TorriTia
             printPreviewDialog1.ShowDialog(this);
         }
 
-        /// <summary>
-        /// The card is printed as it shows on screen, at the top left of the page's margins.
-        /// </summary>
         private void printDocument1_PrintPage(object sender, PrintPageEventArgs e)
         {
-            using (Bitmap card = new Bitmap(pnlPass.Width, pnlPass.Height))
-            {
-                pnlPass.DrawToBitmap(card, new Rectangle(0, 0, pnlPass.Width, pnlPass.Height));
-                e.Graphics.DrawImage(card, e.MarginBounds.Left, e.MarginBounds.Top, pnlPass.Width, pnlPass.Height);
-            }
+            EmployeeEntryPass.DrawCard(e.Graphics, pnlPass, e.MarginBounds.Location);
             e.HasMorePages = false;
         }
 

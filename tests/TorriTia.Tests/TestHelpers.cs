@@ -1,0 +1,108 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Windows.Forms;
+
+namespace TorriTia.Tests
+{
+    static class TestHelpers
+    {
+        /// <summary>
+        /// Runs the action (a click) on this thread and closes the message box it shows; returns
+        /// that box's caption, null when none was shown.
+        /// </summary>
+        public static string CloseMessageBox(Action action)
+        {
+            string caption = null;
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
+                    {
+                        caption = box.Text;
+                        box.Close();
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return caption;
+        }
+
+        static int depth;
+
+        /// <summary>
+        /// Runs the action (a click) on this thread while each modal window it opens is answered in
+        /// turn: a message box is closed with Yes (OK for a plain one) and its text kept, any other
+        /// window goes to the next handler, which must close it. Returns the message texts. A call
+        /// made inside a handler answers the windows until it returns.
+        /// </summary>
+        public static List<string> Dialogs(Action action, params Action<Form>[] handlers)
+        {
+            int level = ++depth;
+            var texts = new List<string>();
+            var seen = new HashSet<Form>();
+            int next = 0;
+            Exception error = null;
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    if (level != depth)
+                        return;
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && seen.Add(f)).ToArray())
+                    {
+                        // Mono's message box keeps its text in this field.
+                        FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                        if (text != null)
+                        {
+                            texts.Add((string)text.GetValue(f));
+                            f.DialogResult = DialogResult.Yes;
+                            continue;
+                        }
+                        Action<Form> handler = next < handlers.Length ? handlers[next++] : w => { throw new InvalidOperationException("unexpected window " + w.Text); };
+                        // Run from the message queue, not inside the tick, so a window the handler opens is answered too.
+                        f.BeginInvoke((Action)(() =>
+                        {
+                            try { handler(f); }
+                            catch (Exception ex) { error = error ?? ex; f.Close(); }
+                        }));
+                    }
+                };
+                timer.Start();
+                try { action(); }
+                finally { depth--; }
+            }
+            if (error != null)
+                ExceptionDispatchInfo.Capture(error).Throw();
+            if (next != handlers.Length)
+                throw new InvalidOperationException((handlers.Length - next) + " window(s) did not open");
+            return texts;
+        }
+
+        /// <summary>A control of a form or user control by its designer name.</summary>
+        public static T Find<T>(this Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>Clicks an enabled control as the user does (a picture box has no PerformClick).</summary>
+        public static void Press(this Control control)
+        {
+            if (!control.Enabled)
+                throw new InvalidOperationException(control.Name + " is disabled");
+            control.Call("OnClick", EventArgs.Empty);
+        }
+
+        /// <summary>Calls a method of the object by name, public or not (a designer-wired handler).</summary>
+        public static object Call(this object target, string method, params object[] args)
+        {
+            MethodInfo m = target.GetType().GetMethod(method, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
+            try { return m.Invoke(target, args); }
+            catch (TargetInvocationException ex) { ExceptionDispatchInfo.Capture(ex.InnerException).Throw(); throw; }
+        }
+    }
+}
