@@ -38,13 +38,13 @@ namespace TorriTia.Tests
         /// Runs the action (a click) on this thread while each modal window it opens is answered in
         /// turn: a message box is closed with Yes (OK for a plain one) and its text kept, any other
         /// window goes to the next handler, which must close it. Returns the message texts. A call
-        /// made inside a handler answers the windows until it returns.
+        /// made inside a handler answers the windows opened after it, until it returns.
         /// </summary>
         public static List<string> Dialogs(Action action, params Action<Form>[] handlers)
         {
             int level = ++depth;
             var texts = new List<string>();
-            var seen = new HashSet<Form>();
+            var seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
             int next = 0;
             Exception error = null;
             using (Timer timer = new Timer { Interval = 50 })
