@@ -236,7 +236,7 @@ namespace SqlServerStandIn
                         continue;
                     if (x.Is("SELECT") && insertSelect) { insertSelect = false; continue; }
                     if (x.Is("SET") && updateSet) { updateSet = false; continue; }
-                    if ((x.Is("DELETE") || x.Is("UPDATE")) && prev.Is("ON"))
+                    if ((x.Is("DELETE") || x.Is("UPDATE")) && prev.Is("ON") && !(first != null && first.Is("SET")))
                         continue;
                     break;
                 }
