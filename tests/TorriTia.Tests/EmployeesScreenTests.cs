@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
@@ -235,43 +234,35 @@ namespace TorriTia.Tests
             NewContractor(company);
             PickContractor(company);
             AddWorker(first);
-            TestHelpers.Dialogs(() => uc.Find<Button>("pctPrint").Press(), f =>
-            {
-                Assert.IsType<EmployeeEntryPass>(f);
-                Assert.Equal(company, f.Find<Label>("lblContractor").Text);
-                // The card drawn for the printer carries its text.
-                using (var page = new Bitmap(400, 500))
-                using (Graphics g = Graphics.FromImage(page))
-                {
-                    g.Clear(Color.White);
-                    f.Call("printDocument1_PrintPage", null, new PrintPageEventArgs(g, new Rectangle(10, 10, 380, 480), new Rectangle(0, 0, 400, 500), new PageSettings()));
-                    // The first line of the card (Sr No), inside its frame.
-                    Assert.True(Enumerable.Range(16, 240).Count(x => Enumerable.Range(180, 16).Any(y => page.GetPixel(x, y).GetBrightness() < 0.5f)) > 5);
-                }
-                f.Find<Button>("btnClose").Press();
-            });
-            SetIdentityEntryPass("false");
             try
             {
+                TestHelpers.SetAppSetting("IdentityEntryPass", "true");
+                TestHelpers.Dialogs(() => uc.Find<Button>("pctPrint").Press(), f =>
+                {
+                    Assert.IsType<EmployeeEntryPass>(f);
+                    Assert.Equal(company, f.Find<Label>("lblContractor").Text);
+                    // The card drawn for the printer carries its text, here the worker's Sr No.
+                    Label sr = f.Find<Label>("lblSRNo");
+                    using (var page = new Bitmap(500, 600))
+                    using (Graphics g = Graphics.FromImage(page))
+                    {
+                        g.Clear(Color.White);
+                        f.Call("printDocument1_PrintPage", null, new PrintPageEventArgs(g, new Rectangle(10, 10, 480, 580), new Rectangle(0, 0, 500, 600), new PageSettings()));
+                        Assert.Contains(Enumerable.Range(10 + sr.Left, sr.Width), x => Enumerable.Range(10 + sr.Top, sr.Height).Any(y => page.GetPixel(x, y).GetBrightness() < 0.5f));
+                    }
+                    f.Find<Button>("btnClose").Press();
+                });
+                TestHelpers.SetAppSetting("IdentityEntryPass", "false");
                 TestHelpers.Dialogs(() => uc.Find<Button>("pctPrint").Press(), f =>
                 {
                     Assert.IsType<EmployeeEntryPass_Medical>(f);
                     Assert.Equal(first + " Ram Patil", f.Find<Label>("lblName").Text);
+                    Assert.Equal("No", f.Find<Label>("lblPF").Text);
                     TestHelpers.Dialogs(() => f.Find<Button>("btnPrint").Press(), preview => preview.Close());
                     f.Find<Button>("btnClose").Press();
                 });
             }
-            finally { SetIdentityEntryPass(null); }
-        }
-
-        static void SetIdentityEntryPass(string value)
-        {
-            Configuration conf = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
-            conf.AppSettings.Settings.Remove("IdentityEntryPass");
-            if (value != null)
-                conf.AppSettings.Settings.Add("IdentityEntryPass", value);
-            conf.Save(ConfigurationSaveMode.Modified);
-            ConfigurationManager.RefreshSection("appSettings");
+            finally { TestHelpers.SetAppSetting("IdentityEntryPass", null); }
         }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
@@ -103,6 +104,23 @@ namespace TorriTia.Tests
             MethodInfo m = target.GetType().GetMethod(method, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
             try { return m.Invoke(target, args); }
             catch (TargetInvocationException ex) { ExceptionDispatchInfo.Capture(ex.InnerException).Throw(); throw; }
+        }
+
+        /// <summary>
+        /// Saves an appSetting (null removes it) in this assembly's config file and has
+        /// ConfigurationManager read the file again. Mono's RefreshSection does nothing, so its
+        /// cached configuration is dropped as well.
+        /// </summary>
+        public static void SetAppSetting(string key, string value)
+        {
+            Configuration conf = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
+            conf.AppSettings.Settings.Remove(key);
+            if (value != null)
+                conf.AppSettings.Settings.Add(key, value);
+            conf.Save(ConfigurationSaveMode.Modified);
+            ConfigurationManager.RefreshSection("appSettings");
+            object system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static)?.GetValue(null);
+            system?.GetType().GetField("cfg", BindingFlags.NonPublic | BindingFlags.Instance)?.SetValue(system, null);
         }
     }
 }
