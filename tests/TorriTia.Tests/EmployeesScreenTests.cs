@@ -66,7 +66,8 @@ namespace TorriTia.Tests
             uc.Find<ComboBox>("cmbTrade").Text = "Mason";
         }
 
-        List<string> Save(string button = "pctSave") => TestHelpers.Dialogs(() => uc.Find<Control>(button).Press());
+        /// <summary>Clicks a control of the screen; gives the messages it shows.</summary>
+        List<string> Click(string control) => TestHelpers.Dialogs(() => uc.Find<Control>(control).Press());
 
         void AddWorker(string first)
         {
@@ -74,7 +75,7 @@ namespace TorriTia.Tests
             Fill(first);
             TestHelpers.Dialogs(() => uc.Find<PictureBox>("pctDOBInfo").Press(),
                 f => { f.Find<CheckBox>("chkBirthCerDOB").Checked = true; f.Find<Button>("btnOK").Press(); });
-            Assert.Equal(new[] { Saved }, Save());
+            Assert.Equal(new[] { Saved }, Click("pctSave"));
         }
 
         DataGridView Grid => uc.Find<DataGridView>("dvEmployee");
@@ -109,7 +110,7 @@ namespace TorriTia.Tests
             });
             TestHelpers.Dialogs(() => uc.Find<PictureBox>("pctDOBInfo").Press(),
                 f => { f.Find<CheckBox>("chkSSCHSCDOB").Checked = true; f.Find<Button>("btnOK").Press(); });
-            Assert.Equal(new[] { Saved }, Save());
+            Assert.Equal(new[] { Saved }, Click("pctSave"));
 
             DataRow w = Workers(first).Single();
             Assert.Equal(contractor, Convert.ToInt32(w["ContractorID"]));
@@ -152,17 +153,17 @@ namespace TorriTia.Tests
             AddWorker(first);
 
             uc.Find<TextBox>("txtLastName").Text = "Pawar";
-            Assert.Equal(new[] { Saved }, Save());
+            Assert.Equal(new[] { Saved }, Click("pctSave"));
             int id = Convert.ToInt32(Workers(first).Single()["EmployeeID"]);
             Assert.Equal("Pawar", Workers(first).Single()["LastName"]);
 
-            Assert.Equal(new[] { "Employee has been InActivated" }, Save("pctActive"));
+            Assert.Equal(new[] { "Employee has been InActivated" }, Click("pctActive"));
             Assert.False((bool)Workers(first).Single()["ActiveYN"]);
             Assert.Equal("InActive", Grid.Rows[0].Cells["ActiveInactive"].Value);
             Assert.False(uc.Find<Button>("pctPrint").Enabled);
-            Assert.Equal(new[] { "Employee has been Activated" }, Save("pctActive"));
+            Assert.Equal(new[] { "Employee has been Activated" }, Click("pctActive"));
 
-            Assert.Equal(new[] { "Employee has been Re-Newed successfully." }, Save("btnReNewEmployee"));
+            Assert.Equal(new[] { "Employee has been Re-Newed successfully." }, Click("btnReNewEmployee"));
             DataRow renewal = Workers(first).Last();
             Assert.Equal(id, Convert.ToInt32(renewal["ParentEmployee"]));
             uc.Call("dvEmployee_CellDoubleClick", Grid, new DataGridViewCellEventArgs(1, 0));
@@ -176,7 +177,7 @@ namespace TorriTia.Tests
                 f => { f.Find<ComboBox>("cmbContractors").SelectedValue = otherID; f.Find<Button>("btnTransfer").Press(); }));
             Assert.Equal(otherID, Convert.ToInt32(Workers(first).Last()["ContractorID"]));
 
-            Assert.Equal(new[] { "Are you sure you want to delete Employee", "Employee has been deleted successfully" }, Save("pctDelete"));
+            Assert.Equal(new[] { "Are you sure you want to delete Employee", "Employee has been deleted successfully" }, Click("pctDelete"));
             Assert.Equal(id, Convert.ToInt32(Workers(first).Single()["EmployeeID"]));
         }
 
@@ -191,12 +192,12 @@ namespace TorriTia.Tests
             uc.Find<Button>("btnCancel").Press();
             uc.Find<PictureBox>("pctAdd").Press();
             Fill(first, city: "");
-            Assert.Equal(new[] { "Please fill all the mendatory field(s)." }, Save());
+            Assert.Equal(new[] { "Please fill all the mendatory field(s)." }, Click("pctSave"));
             uc.Find<TextBox>("txtCity").Text = "Pune";
-            Assert.Equal(new[] { "Employee already Exist." }, Save());
+            Assert.Equal(new[] { "Employee already Exist." }, Click("pctSave"));
             // Born on another day, but the same names, city and trade.
             uc.Find<DateTimePicker>("dtDOB").Value = new DateTime(1990, 5, 1);
-            Assert.Equal(new[] { "Employee already Exist with contractor \"" + company + "\"" }, Save());
+            Assert.Equal(new[] { "Employee already Exist with contractor \"" + company + "\"" }, Click("pctSave"));
             Assert.Single(Workers(first));
         }
 
