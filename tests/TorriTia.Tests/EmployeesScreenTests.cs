@@ -259,7 +259,17 @@ namespace TorriTia.Tests
                     Assert.IsType<EmployeeEntryPass_Medical>(f);
                     Assert.Equal(first + " Ram Patil", f.Find<Label>("lblName").Text);
                     Assert.Equal("No", f.Find<Label>("lblPF").Text);
-                    TestHelpers.Dialogs(() => f.Find<Button>("btnPrint").Press(), preview => preview.Close());
+                    // The preview draws the card (tests/run gives CUPS a printer, so no "No printers are installed." box).
+                    int pages = 0;
+                    Assert.Empty(TestHelpers.Dialogs(() => f.Find<Button>("btnPrint").Press(), preview =>
+                    {
+                        ((PrintPreviewDialog)preview).Document.PrintPage += (s, e) => pages++;
+                        ((PrintPreviewDialog)preview).PrintPreviewControl.InvalidatePreview();
+                        preview.Refresh();
+                        Application.DoEvents();
+                        preview.Close();
+                    }));
+                    Assert.True(pages > 0);
                     f.Find<Button>("btnClose").Press();
                 });
             }
