@@ -72,11 +72,18 @@ CREATE TABLE [dbo].[Departments] (
 )
 GO
 
+-- The workers screen selects the first department (ucEmployees.ClearCotrols), so one ships.
+INSERT INTO Departments (DepartmentName) VALUES ('General')
+GO
+
 CREATE TABLE [dbo].[Sections] (
 	[SectionID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
 	[DepartmentID] int NOT NULL,
 	[SectionName] varchar(50) NOT NULL
 )
+GO
+
+INSERT INTO Sections (DepartmentID, SectionName) VALUES (1, 'General')
 GO
 
 CREATE TABLE [dbo].[DepartmentHeads] (
