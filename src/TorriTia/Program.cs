@@ -49,7 +49,7 @@ namespace TorriTia
                 }
                 else
                 {
-                    MessageBox.Show("Database setup failed.", "Database Setup", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show("User setup failed.", "User Setup", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
             }

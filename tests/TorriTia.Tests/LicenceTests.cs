@@ -1,0 +1,73 @@
+using System;
+using System.Linq;
+using System.Net.NetworkInformation;
+using System.Windows.Forms;
+using Microsoft.Win32;
+using Xunit;
+
+namespace TorriTia.Tests
+{
+    public class LicenceTests
+    {
+        [Theory]
+        [InlineData(-1, -1, DialogResult.OK)]                                  // inside the trial
+        [InlineData(-TorriTia.Activator.TrialDays - 1, -1, DialogResult.None)] // after it
+        [InlineData(-1, 1, DialogResult.None)]                                 // clock set back before the last run
+        public void ContinueOpensTheProgramOnlyInsideTheTrial(int firstRunDays, int lastRunDays, DialogResult expected)
+        {
+            using (var at = new TorriTia.Activator(DateTime.Now.AddDays(firstRunDays), DateTime.Now.AddDays(lastRunDays)))
+            {
+                at.Show();
+                at.Find<Button>("btnContinue").PerformClick();
+                Assert.Equal(expected, at.dlgRslt);
+            }
+        }
+
+        [Fact]
+        public void WrongKeyIsRefusedAndNothingStored()
+        {
+            Func<object> stored = () => Registry.LocalMachine.OpenSubKey(StaticVariables.serialkeyPath)?.GetValue("actSystem");
+            object before = stored();
+            try
+            {
+                using (var at = new TorriTia.Activator(DateTime.Now, DateTime.Now))
+                {
+                    at.Show();
+                    at.Find<TextBox>("txtKey").Text = "1";
+                    Assert.Equal("Activation", TestHelpers.CloseMessageBox(at.Find<Button>("btnActivate").PerformClick));
+                    at.Close();
+                    Assert.Equal(DialogResult.None, at.dlgRslt);
+                }
+                Assert.Equal(before, stored());
+            }
+            finally
+            {
+                if (!Equals(before, stored()))
+                {
+                    using (RegistryKey rk = Registry.LocalMachine.CreateSubKey(StaticVariables.serialkeyPath))
+                    {
+                        if (before == null) rk.DeleteValue("actSystem", false); else rk.SetValue("actSystem", before);
+                    }
+                }
+            }
+        }
+
+        [Fact]
+        public void SerialIsTheFormulaAppliedToARealAdaptersMac()
+        {
+            // SecurityManager's sum over the MAC as WMI writes it: digits by char code, A-F as 10-15.
+            var serials = NetworkInterface.GetAllNetworkInterfaces().Select(n =>
+            {
+                string mac = string.Join(":", n.GetPhysicalAddress().GetAddressBytes().Select(b => b.ToString("X2")));
+                long sum = 0;
+                for (int i = 0; i < mac.Length; i++)
+                {
+                    int v = char.IsDigit(mac[i]) ? mac[i] : "ABCDEF".IndexOf(mac[i]) + 10;
+                    if (v != 9) sum = 2 * sum + v * 2 * (i + 1);
+                }
+                return sum;
+            });
+            Assert.Contains(new SerialKey.SecurityManager().GetSerial(), serials);
+        }
+    }
+}
