@@ -34,7 +34,7 @@ namespace TorriTia.Tests
                 {
                     at.Show();
                     at.Find<TextBox>("txtKey").Text = "1";
-                    Assert.Equal("Activation", TestHelpers.CloseMessageBox(at.Find<Button>("btnActivate").PerformClick));
+                    Assert.Equal(new[] { "The activation key is not valid." }, TestHelpers.Dialogs(at.Find<Button>("btnActivate").PerformClick));
                     at.Close();
                     Assert.Equal(DialogResult.None, at.dlgRslt);
                 }

@@ -10,29 +10,6 @@ namespace TorriTia.Tests
 {
     static class TestHelpers
     {
-        /// <summary>
-        /// Runs the action (a click) on this thread and closes the message box it shows; returns
-        /// that box's caption, null when none was shown.
-        /// </summary>
-        public static string CloseMessageBox(Action action)
-        {
-            string caption = null;
-            using (Timer timer = new Timer { Interval = 100 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
-                    {
-                        caption = box.Text;
-                        box.Close();
-                    }
-                };
-                timer.Start();
-                action();
-            }
-            return caption;
-        }
-
         static int depth;
 
         /// <summary>

@@ -1,0 +1,149 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data;
+using System.Data.SqlClient;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Quadatia.SQLDocumentor;
+using TorriTia.App_Code.Utilities;
+using TorriTia.DbObjects;
+using Xunit;
+
+namespace TorriTia.Tests
+{
+    [Collection("Database")]
+    public class FirstStartTests
+    {
+        readonly DatabaseFixture db;
+
+        public FirstStartTests(DatabaseFixture db)
+        {
+            this.db = db;
+        }
+
+        [Fact]
+        public void WizardFindsTheServerCreatesTheDatabaseAndSavesTheSettings()
+        {
+            // A second stand-in on the fixture's data folder answers the Browser on UDP 1434.
+            var browsed = new SqlServerStandIn.Server(db.Server.DataFolder, DatabaseFixture.Login, DatabaseFixture.Password);
+            browsed.Start(0, 1434);
+            string restoreConfig = Path.Combine(Common.GetCurrentPath(), "BackUpRestore.exe.config");
+            string restoreText = File.ReadAllText(restoreConfig);
+            string connection = BOBase.ConnectionString;
+            string server = @"localhost\SQLEXPRESS";
+            try
+            {
+                using (var wizard = new ServerInfo())
+                {
+                    wizard.Show();
+                    wizard.Find<ComboBox>("cboServerlist").Text = "";
+                    wizard.Find<Button>("btngetserverList").PerformClick();
+                    Assert.Equal(Environment.MachineName + @"\SQLEXPRESS", wizard.Find<ComboBox>("cboServerlist").Text);
+                    // Mono resolves this machine's own name to its network address, where the stand-in does not listen.
+                    wizard.Find<ComboBox>("cboServerlist").Text = server;
+                    wizard.Find<TextBox>("txtUsername").Text = DatabaseFixture.Login;
+                    wizard.Find<TextBox>("txtPassword").Text = DatabaseFixture.Password;
+                    wizard.Find<TextBox>("txtDatabaseName").Text = "Wizard";
+                    wizard.Find<Button>("btncheckconnection").PerformClick();
+                    var result = wizard.Find<RichTextBox>("richTextBox1");
+                    for (int i = 0; i < 250 && result.Text != "Connection Sucess"; i++) { Application.DoEvents(); Thread.Sleep(20); }
+                    wizard.Find<Button>("btnCreateDatabase").PerformClick();
+                    wizard.Find<Button>("btnRunScript").PerformClick();
+                    // Every statement of both scripts answered " Sucess", none an error message.
+                    Assert.All(result.Text.Split('\n').Skip(1), line => Assert.Equal(" Sucess", line));
+                    Assert.True(wizard.IsDBSetupCompleted);
+                    wizard.Find<Button>("btnNext").PerformClick();
+                    Assert.True(wizard.IsDisposed);
+                }
+                // Read from the file: Mono's ConfigurationManager keeps what it read first.
+                Configuration conf = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
+                Assert.Equal(new[] { server, "Wizard", DatabaseFixture.Login, DatabaseFixture.Password },
+                    new[] { "SERVER", "DATABASE", "USERID", "PASSWORD" }.Select(k => conf.AppSettings.Settings[k].Value));
+                var saved = new SqlConnectionStringBuilder(BOBase.ConnectionString);
+                Assert.Equal(new[] { server, "Wizard", DatabaseFixture.Login, DatabaseFixture.Password },
+                    new[] { saved.DataSource, saved.InitialCatalog, saved.UserID, saved.Password });
+                string backup = File.ReadAllText(restoreConfig);
+                Assert.Contains("\"SERVER\" value=\"" + server + "\"", backup);
+                Assert.Contains("\"DATABASE\" value=\"Wizard\"", backup);
+                Assert.DoesNotContain("##", backup);
+            }
+            finally
+            {
+                browsed.Stop();
+                File.WriteAllText(restoreConfig, restoreText);
+                SaveConnectionString(connection);
+                foreach (string key in new[] { "SERVER", "DATABASE", "USERID", "PASSWORD" })
+                    TestHelpers.SetAppSetting(key, null);
+            }
+        }
+
+        [Fact]
+        public void UserInfoCreatesAnAdministratorWhoThenAuthenticates()
+        {
+            using (var form = new UserInfo())
+            {
+                form.Show();
+                form.Find<TextBox>("txtLoginID").Text = "firstadmin";
+                form.Find<TextBox>("txtPassword").Text = "secret";
+                form.Find<TextBox>("txtFirstName").Text = "Ada";
+                form.Find<TextBox>("txtLastName").Text = "Admin";
+                form.Find<Button>("btnSave").PerformClick();
+                Assert.True(form.IsUserSetupCompleted);
+                Assert.True(form.IsDisposed);
+            }
+            var user = new Users { LoginID = "firstadmin", Password = "secret" };
+            DataSet ds = null;
+            Assert.True(user.load(Users.eLoadSp.Users_Authenticate, ref ds));
+            DataRow row = ds.Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.All(new[] { "AdminYN", "ContractorsYN", "VisitorsYN", "ReportsYN" }, c => Assert.True((bool)row[c]));
+        }
+
+        [Fact]
+        public void UserInfoRefusesAnEmptyLogin()
+        {
+            Assert.Equal(new[] { "Please fill all the mendatory field(s)." }, SaveAdministrator(""));
+        }
+
+        [Fact]
+        public void UserInfoIsNotCompletedWhenTheInsertFails()
+        {
+            string connection = BOBase.ConnectionString;
+            SaveConnectionString("Data Source=127.0.0.1,1;User ID=sa;Password=x;Connect Timeout=1");
+            try
+            {
+                Assert.Equal(new[] { "The administrator could not be created." }, SaveAdministrator("nobody"));
+            }
+            finally
+            {
+                SaveConnectionString(connection);
+            }
+        }
+
+        /// <summary>Fills UserInfo, clicks Save and returns its messages; the form must stay open and unfinished.</summary>
+        static List<string> SaveAdministrator(string login)
+        {
+            using (var form = new UserInfo())
+            {
+                form.Show();
+                form.Find<TextBox>("txtLoginID").Text = login;
+                form.Find<TextBox>("txtPassword").Text = "secret";
+                form.Find<TextBox>("txtFirstName").Text = "No";
+                form.Find<TextBox>("txtLastName").Text = "Body";
+                List<string> messages = TestHelpers.Dialogs(form.Find<Button>("btnSave").PerformClick);
+                Assert.False(form.IsUserSetupCompleted);
+                Assert.False(form.IsDisposed);
+                return messages;
+            }
+        }
+
+        static void SaveConnectionString(string connection)
+        {
+            Configuration conf = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
+            conf.ConnectionStrings.ConnectionStrings["TorriTia"].ConnectionString = connection;
+            conf.Save(ConfigurationSaveMode.Modified);
+        }
+    }
+}
