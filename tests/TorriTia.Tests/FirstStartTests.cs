@@ -7,7 +7,6 @@ using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
-using Quadatia.SQLDocumentor;
 using TorriTia.App_Code.Utilities;
 using TorriTia.DbObjects;
 using Xunit;
