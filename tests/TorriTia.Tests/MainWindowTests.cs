@@ -28,7 +28,7 @@ namespace TorriTia.Tests
 
         string NewUser(bool admin, bool contractors, bool visitors, bool reports)
         {
-            var user = new Users { LoginID = "u" + tag, Password = "pw", FirstName = "A", LastName = "B", AdminYN = admin, ContractorsYN = contractors, VisitorsYN = visitors, ReportsYN = reports };
+            var user = new Users { LoginID = "u" + Guid.NewGuid().ToString("N").Substring(0, 8), Password = "pw", FirstName = "A", LastName = "B", AdminYN = admin, ContractorsYN = contractors, VisitorsYN = visitors, ReportsYN = reports };
             Assert.True(user.insert(null, Users.eLoadSp.Users_Insert, out int id));
             return user.LoginID;
         }
@@ -79,7 +79,7 @@ namespace TorriTia.Tests
                     {
                         other.Show();
                         Login screen = other.Find<Login>("login1");
-                        screen.Find<TextBox>("txtLoginID").Text = NewUser(false, true, true, false).Replace(tag, tag = Guid.NewGuid().ToString("N").Substring(0, 6));
+                        screen.Find<TextBox>("txtLoginID").Text = NewUser(false, true, true, false);
                         screen.Find<TextBox>("txtPassword").Text = "pw";
                         Assert.Empty(TestHelpers.Dialogs(() => screen.Find<Button>("btnSubmit").PerformClick()));
                         Assert.Equal(mode.Item2, Buttons.Where(b => other.Find<Button>(b).Enabled).ToArray());
@@ -113,14 +113,14 @@ namespace TorriTia.Tests
             StaticVariables.IsHideRecord = before;
         }
 
-        static int Contractors(string company)
+        static object Sql(string sql, string company)
         {
             using (var cn = new SqlConnection(BOBase.ConnectionString))
             {
                 cn.Open();
-                var cmd = new SqlCommand("SELECT COUNT(*) FROM Contractors WHERE Company = @Company", cn);
+                var cmd = new SqlCommand(sql, cn);
                 cmd.Parameters.AddWithValue("@Company", company);
-                return Convert.ToInt32(cmd.ExecuteScalar());
+                return cmd.ExecuteScalar();
             }
         }
 
@@ -137,17 +137,17 @@ namespace TorriTia.Tests
 
             var messages = TestHelpers.Dialogs(() => main.Find<Button>("btnBackUp").PerformClick(), save =>
             {
-                save.Controls.Find("fileNameComboBox", true).Single().Text = copy;
-                save.Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>()).Concat(save.Controls.Cast<Control>())
-                    .OfType<Button>().First(b => b.Text == "Save").PerformClick();
+                // Mono's save dialog: its file name box is the plain combo box left empty.
+                save.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.Text == "").Text = copy;
+                save.Controls.OfType<Button>().Single(b => b.Text == "Save").PerformClick();
             });
             Assert.Equal(new[] { "Database backup has been taken successfully." }, messages);
             Assert.Equal(100, main.Find<ProgressBar>("progressBar").Value);
             Assert.True(File.Exists(copy));
 
-            var contractor = new Contractors { NameofContractor = "After backup " + tag, CategoryID = 1 };
-            Assert.True(contractor.insert(null, DbObjects.Contractors.eLoadSp.Contractors_Insert, out int id));
-            Assert.Equal(1, Contractors("After backup " + tag));
+            const string count = "SELECT COUNT(*) FROM Contractors WHERE Company = @Company";
+            Sql("INSERT INTO Contractors (Company, Address, CategoryID) VALUES (@Company, 'Pune', 1)", "After backup " + tag);
+            Assert.Equal(1, Convert.ToInt32(Sql(count, "After backup " + tag)));
 
             using (var restore = new BackUpRestore.RestoreForm())
             {
@@ -155,7 +155,7 @@ namespace TorriTia.Tests
                 restore.Find<TextBox>("txtBackupFile").Text = copy;
                 Assert.Equal(new[] { "Database has been restored successfully." }, TestHelpers.Dialogs(() => restore.Find<Button>("btnRestore").PerformClick()));
             }
-            Assert.Equal(0, Contractors("After backup " + tag));
+            Assert.Equal(0, Convert.ToInt32(Sql(count, "After backup " + tag)));
             File.Delete(copy);
         }
     }
