@@ -23,10 +23,13 @@ namespace TorriTia
                 if (File.Exists(BackupFileName))
                     File.Delete(BackupFileName);
 
-                srv.Connect(ConfigurationManager.AppSettings["SERVER"], ConfigurationManager.AppSettings["USERID"], ConfigurationManager.AppSettings["PASSWORD"]);
+                // Read from the file: the wizard may have saved them in this run, and Mono's
+                // RefreshSection does not reload ConfigurationManager.AppSettings.
+                KeyValueConfigurationCollection Settings = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings;
+                srv.Connect(Settings["SERVER"].Value, Settings["USERID"].Value, Settings["PASSWORD"].Value);
                 Backup bak = new Backup();
                 bak.Action = SQLDMO_BACKUP_TYPE.SQLDMOBackup_Database;
-                bak.Database = ConfigurationManager.AppSettings["DATABASE"];
+                bak.Database = Settings["DATABASE"].Value;
                 bak.Files = BackupFileName;
                 bak.Initialize = true;
                 bak.PercentComplete += new BackupSink_PercentCompleteEventHandler(SqlBackupPercentComplete);

@@ -44,6 +44,7 @@ namespace TorriTia
             this.grpLogin.Controls.Add(this.lblPassword);
             this.grpLogin.Controls.Add(this.txtPassword);
             this.grpLogin.Controls.Add(this.btnSubmit);
+            this.grpLogin.ForeColor = System.Drawing.SystemColors.ControlText;
             this.grpLogin.Location = new System.Drawing.Point(236, 180);
             this.grpLogin.Name = "grpLogin";
             this.grpLogin.Size = new System.Drawing.Size(280, 150);
