@@ -52,22 +52,11 @@ namespace TorriTia
         }
 
         /// <summary>
-        /// The pass is printed as it is shown: its frame, each label and the photo at their places
-        /// on the panel, from the top-left corner of the page's margins.
+        /// The pass is printed as it is shown, from the top-left corner of the page's margins.
         /// </summary>
         private void printDocument1_PrintPage(object sender, PrintPageEventArgs e)
         {
-            Point origin = e.MarginBounds.Location;
-            e.Graphics.DrawRectangle(Pens.Black, new Rectangle(origin, pnlPass.Size));
-            foreach (Control ctl in pnlPass.Controls)
-            {
-                Rectangle bounds = ctl.Bounds;
-                bounds.Offset(origin);
-                if (ctl is Label)
-                    e.Graphics.DrawString(ctl.Text, ctl.Font, Brushes.Black, bounds.Location);
-                else if (ctl is PictureBox && ((PictureBox)ctl).Image != null)
-                    e.Graphics.DrawImage(((PictureBox)ctl).Image, bounds);
-            }
+            EmployeeEntryPass.DrawCard(e.Graphics, pnlPass, e.MarginBounds.Location);
         }
 
         private void btnClose_Click(object sender, EventArgs e)
