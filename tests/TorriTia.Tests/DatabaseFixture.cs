@@ -39,8 +39,7 @@ namespace TorriTia.Tests
         /// </summary>
         static void RunScript(string file, string connectionString, bool createDatabase)
         {
-            // The bin folder: the runner shadow-copies assemblies, so Common.GetCurrentPath() is not it.
-            string text = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, file));
+            string text = File.ReadAllText(Path.Combine(App_Code.Utilities.Common.GetCurrentPath(), file));
             text = Regex.Replace(text, "GO", ";");
             if (createDatabase)
                 text = Regex.Replace(text, "##DATABASENAME##", DatabaseName);
