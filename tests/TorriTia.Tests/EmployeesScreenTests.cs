@@ -22,8 +22,7 @@ namespace TorriTia.Tests
 
         public EmployeesScreenTests()
         {
-            // The screen's lists need a department and a trade.
-            Sql("INSERT INTO Departments (DepartmentName) SELECT 'Civil' WHERE NOT EXISTS (SELECT 1 FROM Departments)");
+            // The script ships a department; the trades are the site's own.
             Sql("INSERT INTO Trades (TradeName) SELECT 'Mason' WHERE NOT EXISTS (SELECT 1 FROM Trades)");
             var panel = new EmployeePanel();
             host.Controls.Add(panel);

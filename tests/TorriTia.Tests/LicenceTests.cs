@@ -56,7 +56,7 @@ namespace TorriTia.Tests
         public void SerialIsTheFormulaAppliedToARealAdaptersMac()
         {
             // SecurityManager's sum over the MAC as WMI writes it: digits by char code, A-F as 10-15.
-            var serials = NetworkInterface.GetAllNetworkInterfaces().Select(n =>
+            var serials = NetworkInterface.GetAllNetworkInterfaces().Where(n => n.NetworkInterfaceType != NetworkInterfaceType.Loopback).Select(n =>
             {
                 string mac = string.Join(":", n.GetPhysicalAddress().GetAddressBytes().Select(b => b.ToString("X2")));
                 long sum = 0;
@@ -67,7 +67,9 @@ namespace TorriTia.Tests
                 }
                 return sum;
             });
-            Assert.Contains(new SerialKey.SecurityManager().GetSerial(), serials);
+            long serial = new SerialKey.SecurityManager().GetSerial();
+            Assert.NotEqual(0L, serial);
+            Assert.Contains(serial, serials);
         }
     }
 }

@@ -103,14 +103,17 @@ namespace TorriTia.Tests
         public void F12TogglesTheRecordLimit()
         {
             bool before = StaticVariables.IsHideRecord;
-            var key = Message.Create(main.Handle, 0x100, (IntPtr)(int)Keys.F12, IntPtr.Zero);
-            bool swallowed = false;
-            Assert.Equal(new[] { before ? "Deactivated" : "Activated" }, TestHelpers.Dialogs(() => swallowed = main.PreFilterMessage(ref key)));
-            Assert.True(swallowed);
-            Assert.Equal(!before, StaticVariables.IsHideRecord);
-            var other = Message.Create(main.Handle, 0x100, (IntPtr)(int)Keys.F11, IntPtr.Zero);
-            Assert.False(main.PreFilterMessage(ref other));
-            StaticVariables.IsHideRecord = before;
+            try
+            {
+                var key = Message.Create(main.Handle, 0x100, (IntPtr)(int)Keys.F12, IntPtr.Zero);
+                bool swallowed = false;
+                Assert.Equal(new[] { before ? "Deactivated" : "Activated" }, TestHelpers.Dialogs(() => swallowed = main.PreFilterMessage(ref key)));
+                Assert.True(swallowed);
+                Assert.Equal(!before, StaticVariables.IsHideRecord);
+                var other = Message.Create(main.Handle, 0x100, (IntPtr)(int)Keys.F11, IntPtr.Zero);
+                Assert.False(main.PreFilterMessage(ref other));
+            }
+            finally { StaticVariables.IsHideRecord = before; }
         }
 
         static object Sql(string sql, string company)
@@ -128,11 +131,21 @@ namespace TorriTia.Tests
         public void BackupKeepsACopyThatTheRestoreToolPutsBack()
         {
             // The settings the setup wizard saves, which the backup and the restore tool read.
-            TestHelpers.SetAppSetting("SERVER", "127.0.0.1," + db.Server.Port);
-            TestHelpers.SetAppSetting("DATABASE", DatabaseFixture.DatabaseName);
-            TestHelpers.SetAppSetting("USERID", DatabaseFixture.Login);
-            TestHelpers.SetAppSetting("PASSWORD", DatabaseFixture.Password);
+            var settings = new[] { ("SERVER", "127.0.0.1," + db.Server.Port), ("DATABASE", DatabaseFixture.DatabaseName), ("USERID", DatabaseFixture.Login), ("PASSWORD", DatabaseFixture.Password) };
+            foreach (var setting in settings)
+                TestHelpers.SetAppSetting(setting.Item1, setting.Item2);
             string copy = Path.Combine(Path.GetTempPath(), "TorriTia." + tag + ".bak");
+            try { BackUpAndRestore(copy); }
+            finally
+            {
+                foreach (var setting in settings)
+                    TestHelpers.SetAppSetting(setting.Item1, null);
+                File.Delete(copy);
+            }
+        }
+
+        void BackUpAndRestore(string copy)
+        {
             Assert.Empty(LogIn(NewUser(true, false, false, false), "pw"));
 
             var messages = TestHelpers.Dialogs(() => main.Find<Button>("btnBackUp").PerformClick(), save =>
@@ -149,6 +162,8 @@ namespace TorriTia.Tests
             Sql("INSERT INTO Contractors (Company, Address, CategoryID) VALUES (@Company, 'Pune', 1)", "After backup " + tag);
             Assert.Equal(1, Convert.ToInt32(Sql(count, "After backup " + tag)));
 
+            // Form1 closes before the restore tool starts: no connection of this process stays open.
+            SqlConnection.ClearAllPools();
             using (var restore = new BackUpRestore.RestoreForm())
             {
                 restore.Show();
@@ -156,7 +171,6 @@ namespace TorriTia.Tests
                 Assert.Equal(new[] { "Database has been restored successfully." }, TestHelpers.Dialogs(() => restore.Find<Button>("btnRestore").PerformClick()));
             }
             Assert.Equal(0, Convert.ToInt32(Sql(count, "After backup " + tag)));
-            File.Delete(copy);
         }
     }
 }

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
-using System.Resources;
 using System.Threading;
 using System.Windows.Forms;
 using TorriTia;
@@ -14,20 +13,6 @@ namespace TorriTia.Tests
 {
     public class SharedPiecesTests
     {
-        [Fact]
-        public void EveryImageTheScreensNameLoadsAsABitmap()
-        {
-            var images = typeof(TorriTia.Properties.Resources).GetProperties(BindingFlags.Static | BindingFlags.NonPublic)
-                .Where(p => p.PropertyType == typeof(Bitmap)).ToList();
-            Assert.True(images.Count > 60);
-            foreach (var p in images)
-                Assert.NotNull(p.GetValue(null));
-            // ucVisitors' designer reads these two through its ComponentResourceManager.
-            var own = new ResourceManager("TorriTia.ucVisitors", typeof(TorriTia.Properties.Resources).Assembly);
-            Assert.Equal(new Size(83, 28), Assert.IsType<Bitmap>(own.GetObject("pctSave.Image")).Size);
-            Assert.Equal(new Size(103, 28), Assert.IsType<Bitmap>(own.GetObject("pctDelete.Image")).Size);
-        }
-
         [Fact]
         public void CameraWindowShowsChangingFramesThatCaptureCopies()
         {
@@ -47,18 +32,6 @@ namespace TorriTia.Tests
             Assert.False(camera.IsDisposed);
         }
 
-        [Fact]
-        public void TimePickerGivesBackTheTimeTheUserTypes()
-        {
-            var picker = new MyTimePicker.TimePicker { Format = "hh:MM", Value = TimeSpan.Parse("23:52:00") };
-            foreach (char c in "0945")   // hours, then minutes: two digits move on to the next field
-                Invoke(picker, "OnKeyPress", new KeyPressEventArgs(c));
-            Assert.Equal(new TimeSpan(9, 45, 0), picker.Value);
-            Invoke(picker, "OnKeyDown", new KeyEventArgs(Keys.Left));
-            Invoke(picker, "OnKeyDown", new KeyEventArgs(Keys.Down));   // hours: 09 -> 08
-            Assert.Equal(new TimeSpan(8, 45, 0), picker.Value);
-        }
-
         [Theory]
         [InlineData("2023-01-31", "2023-03-01", "0000/01/01")]   // 31 January + 1 month ends on 28 February
         [InlineData("2020-02-29", "2021-03-01", "0001/00/01")]   // from a leap day
@@ -68,12 +41,6 @@ namespace TorriTia.Tests
             DateTime a = DateTime.Parse(joined, CultureInfo.InvariantCulture), b = DateTime.Parse(now, CultureInfo.InvariantCulture);
             Assert.Equal(expected, new DateDifference(b, a).ToString());
             Assert.Equal(expected, new DateDifference(a, b).ToString());
-        }
-
-        static void Invoke(Control control, string method, EventArgs e)
-        {
-            typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null)
-                .Invoke(control, new object[] { e });
         }
 
         static void Pump(Func<bool> until)

@@ -23,8 +23,6 @@ namespace TorriTia.Tests
 
         public VisitorsScreenTests(DatabaseFixture database)
         {
-            // The screen's department list needs a department.
-            Sql("INSERT INTO Departments (DepartmentName) SELECT @p0 WHERE NOT EXISTS (SELECT 1 FROM Departments)", "Civil");
             host.Controls.Add(panel);
             host.Show();
             uc = panel.Find<ucVisitors>("ucVisitors");
