@@ -99,6 +99,10 @@ CREATE TABLE [dbo].[Trades] (
 )
 GO
 
+-- The workers screen selects the first trade, and the trade-wise report asks for one, so one ships.
+INSERT INTO Trades (TradeName) VALUES ('General')
+GO
+
 -- One row per entry pass. A renewal adds a row whose ParentEmployee is the renewed row, and that
 -- row's ActiveEmployee becomes 0. ActiveYN is 0 once the pass is cancelled.
 CREATE TABLE [dbo].[Employees] (

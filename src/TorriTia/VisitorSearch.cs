@@ -6,7 +6,7 @@ using TorriTia.DbObjects;
 namespace TorriTia
 {
     /// <summary>
-    /// The "identify visitors" view of VisitorsPanel: finds visitors by Sr No, name, city or company
+    /// The "identify visitors" view of VisitorsPanel: finds visitors by Sr No, first name, last name or city
     /// and shows the photo and details of the one picked. VisitorsPanel builds it with itself, so
     /// nothing here reaches the database before the first search.
     /// </summary>
@@ -33,22 +33,14 @@ namespace TorriTia
             string SrNo = txtVisitorID.Text.Replace(" ", "").Trim();
             Visitor.VisitorID = SrNo.Equals("") ? 0 : Convert.ToInt32(SrNo);
             Visitor.FirstName = txtName.Text.Trim();
+            Visitor.LastName = txtLastName.Text.Trim();
             Visitor.City = txtCity.Text.Trim();
             if (!Visitor.load(Visitors.eLoadSp.Visitors_Select_All, ref ds))
             {
                 MessageBox.Show("Error searching Visitors", "Visitor", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 return;
             }
-            // Visitors_Select_All has no company filter, so the company is matched here, anywhere in
-            // the name and in any case.
             DataTable dt = ds.Tables[0];
-            string Company = txtCompany.Text.Trim();
-            for (int i = dt.Rows.Count - 1; i >= 0; i--)
-            {
-                if (Convert.ToString(dt.Rows[i]["CompanyName"]).IndexOf(Company, StringComparison.OrdinalIgnoreCase) < 0)
-                    dt.Rows[i].Delete();
-            }
-            dt.AcceptChanges();
             dvVisitors.DataSource = dt;
             // The first visitor found is shown at once; nothing found clears the details.
             ShowVisitor(dt.Rows.Count > 0 ? Convert.ToInt32(dt.Rows[0]["VisitorID"]) : 0);

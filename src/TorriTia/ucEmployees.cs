@@ -2496,13 +2496,14 @@ namespace TorriTia
                 cmbDepartments.DataSource = ds.Tables[0];
                 cmbDepartments.DisplayMember = "DepartmentName";
                 cmbDepartments.ValueMember = "DepartmentID";
-                // Selecting the first department can trigger the section and head refill only
-                // after ComboBinding is cleared. During binding it is skipped.
+                // Selecting the first department skips the section and head refill during binding;
+                // they are filled for it once ComboBinding is cleared.
                 cmbDepartments.SelectedIndex = 0;
             }
             // Cleared before trades are bound. The trade combo has no SelectedIndexChanged handler
             // that reads this flag.
             ComboBinding = false;
+            cmbDepartments_SelectedIndexChanged(cmbDepartments, EventArgs.Empty);
             objEmp.load(Employees.eLoadSp.Trades_Select_All, ref ds);
             if (ds.Tables[0].Rows.Count > 0)
             {
@@ -2629,7 +2630,11 @@ namespace TorriTia
             // Passes the names and company shown on screen together with the current contractor
             // and employee IDs.
             TransferEmployee transfer = new TransferEmployee(txtFirstName.Text,txtLastName.Text,txtCompany.Text,ContractorID,EmployeeID);
-            transfer.ShowDialog();
+            if (transfer.ShowDialog() == DialogResult.OK)
+            {
+                setIdleMode();
+                BindDataGrid();
+            }
         }
 
         private void btnImportFromExcel_Click(object sender, EventArgs e)

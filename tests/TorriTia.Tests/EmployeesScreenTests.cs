@@ -8,6 +8,7 @@ using System.Linq;
 using System.Windows.Forms;
 using TorriTia.DbObjects;
 using Xunit;
+using static TorriTia.Tests.TestHelpers;
 
 namespace TorriTia.Tests
 {
@@ -22,8 +23,6 @@ namespace TorriTia.Tests
 
         public EmployeesScreenTests()
         {
-            // The script ships a department; the trades are the site's own.
-            Sql("INSERT INTO Trades (TradeName) SELECT 'Mason' WHERE NOT EXISTS (SELECT 1 FROM Trades)");
             var panel = new EmployeePanel();
             host.Controls.Add(panel);
             host.Show();
@@ -31,19 +30,6 @@ namespace TorriTia.Tests
         }
 
         public void Dispose() => host.Dispose();
-
-        static DataTable Sql(string sql, params object[] args)
-        {
-            using (var cn = new SqlConnection(BOBase.ConnectionString))
-            {
-                var cmd = new SqlCommand(sql, cn);
-                for (int i = 0; i < args.Length; i++)
-                    cmd.Parameters.AddWithValue("@p" + i, args[i]);
-                var dt = new DataTable();
-                new SqlDataAdapter(cmd).Fill(dt);
-                return dt;
-            }
-        }
 
         static int NewContractor(string company)
         {
@@ -62,7 +48,6 @@ namespace TorriTia.Tests
             uc.Find<TextBox>("txtMiddleName").Text = "Ram";
             uc.Find<TextBox>("txtLastName").Text = "Patil";
             uc.Find<TextBox>("txtCity").Text = city;
-            uc.Find<ComboBox>("cmbTrade").Text = "Mason";
         }
 
         /// <summary>Clicks a control of the screen; gives the messages it shows.</summary>
@@ -115,6 +100,8 @@ namespace TorriTia.Tests
             Assert.Equal(contractor, Convert.ToInt32(w["ContractorID"]));
             Assert.Equal("Plot 4", w["Address2"]);
             Assert.Equal("Nashik", w["City2"]);
+            // The department, section and trade the script ships, as the screen selects them first.
+            Assert.Equal(new object[] { "General", "General", "General" }, new[] { w["Department"], w["Section"], w["Trade"] });
             Assert.Equal("B+", w["BloodGroup"]);
             // The check-up flag comes from its own box, not from the PF membership one.
             Assert.True((bool)w["MedicalCheckUp"]);
@@ -127,7 +114,7 @@ namespace TorriTia.Tests
             uc.Find<TextBox>("txtsrcName").Text = "nobody";
             Assert.Equal(0, Grid.Rows.Count);
             uc.Find<TextBox>("txtsrcName").Text = first;
-            uc.Find<TextBox>("txtsrcCity").Text = "Mason";
+            uc.Find<TextBox>("txtsrcCity").Text = "General";
             Assert.Equal(1, Grid.Rows.Count);
             uc.Find<DateTimePicker>("dtUpdateDate").Value = DateTime.Today.AddDays(-1);
             Assert.Equal(0, Grid.Rows.Count);
@@ -175,7 +162,12 @@ namespace TorriTia.Tests
             Assert.Equal(new[] { "Employee has been transferred to \"" + other + "\"." }, TestHelpers.Dialogs(() => uc.Find<Button>("btnTransfer").Press(),
                 f => { f.Find<ComboBox>("cmbContractors").SelectedValue = otherID; f.Find<Button>("btnTransfer").Press(); }));
             Assert.Equal(otherID, Convert.ToInt32(Workers(first).Last()["ContractorID"]));
+            // The screen is idle again and the worker has left this contractor's grid: no Save can move it back.
+            Assert.False(uc.Find<PictureBox>("pctSave").Enabled);
+            Assert.Equal(0, Grid.Rows.Count);
 
+            PickContractor(other);
+            uc.Call("dvEmployee_CellDoubleClick", Grid, new DataGridViewCellEventArgs(1, 0));
             Assert.Equal(new[] { "Are you sure you want to delete Employee", "Employee has been deleted successfully" }, Click("pctDelete"));
             Assert.Equal(id, Convert.ToInt32(Workers(first).Single()["EmployeeID"]));
         }

@@ -116,17 +116,6 @@ namespace TorriTia.Tests
             finally { StaticVariables.IsHideRecord = before; }
         }
 
-        static object Sql(string sql, string company)
-        {
-            using (var cn = new SqlConnection(BOBase.ConnectionString))
-            {
-                cn.Open();
-                var cmd = new SqlCommand(sql, cn);
-                cmd.Parameters.AddWithValue("@Company", company);
-                return cmd.ExecuteScalar();
-            }
-        }
-
         [Fact]
         public void BackupKeepsACopyThatTheRestoreToolPutsBack()
         {
@@ -158,9 +147,9 @@ namespace TorriTia.Tests
             Assert.Equal(100, main.Find<ProgressBar>("progressBar").Value);
             Assert.True(File.Exists(copy));
 
-            const string count = "SELECT COUNT(*) FROM Contractors WHERE Company = @Company";
-            Sql("INSERT INTO Contractors (Company, Address, CategoryID) VALUES (@Company, 'Pune', 1)", "After backup " + tag);
-            Assert.Equal(1, Convert.ToInt32(Sql(count, "After backup " + tag)));
+            const string count = "SELECT COUNT(*) FROM Contractors WHERE Company = @p0";
+            TestHelpers.Sql("INSERT INTO Contractors (Company, Address, CategoryID) VALUES (@p0, 'Pune', 1)", "After backup " + tag);
+            Assert.Equal(1, Convert.ToInt32(TestHelpers.Sql(count, "After backup " + tag).Rows[0][0]));
 
             // Form1 closes before the restore tool starts: no connection of this process stays open.
             SqlConnection.ClearAllPools();
@@ -170,7 +159,7 @@ namespace TorriTia.Tests
                 restore.Find<TextBox>("txtBackupFile").Text = copy;
                 Assert.Equal(new[] { "Database has been restored successfully." }, TestHelpers.Dialogs(() => restore.Find<Button>("btnRestore").PerformClick()));
             }
-            Assert.Equal(0, Convert.ToInt32(Sql(count, "After backup " + tag)));
+            Assert.Equal(0, Convert.ToInt32(TestHelpers.Sql(count, "After backup " + tag).Rows[0][0]));
         }
     }
 }

@@ -8,6 +8,7 @@ using System.Linq;
 using System.Windows.Forms;
 using TorriTia.DbObjects;
 using Xunit;
+using static TorriTia.Tests.TestHelpers;
 
 namespace TorriTia.Tests
 {
@@ -43,19 +44,6 @@ namespace TorriTia.Tests
         }
 
         public void Dispose() => host.Dispose();
-
-        static DataTable Sql(string sql, params object[] args)
-        {
-            using (var cn = new SqlConnection(BOBase.ConnectionString))
-            {
-                var cmd = new SqlCommand(sql, cn);
-                for (int i = 0; i < args.Length; i++)
-                    cmd.Parameters.AddWithValue("@p" + i, args[i]);
-                var dt = new DataTable();
-                new SqlDataAdapter(cmd).Fill(dt);
-                return dt;
-            }
-        }
 
         static int Contractor(string company, int category)
         {

@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Configuration;
+using System.Data;
+using System.Data.SqlClient;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
@@ -59,6 +61,20 @@ namespace TorriTia.Tests
             if (next != handlers.Length)
                 throw new InvalidOperationException((handlers.Length - next) + " window(s) did not open");
             return texts;
+        }
+
+        /// <summary>Runs SQL on the test database, the arguments bound as @p0, @p1 and so on.</summary>
+        public static DataTable Sql(string sql, params object[] args)
+        {
+            using (var cn = new SqlConnection(DbObjects.BOBase.ConnectionString))
+            {
+                var cmd = new SqlCommand(sql, cn);
+                for (int i = 0; i < args.Length; i++)
+                    cmd.Parameters.AddWithValue("@p" + i, args[i]);
+                var dt = new DataTable();
+                new SqlDataAdapter(cmd).Fill(dt);
+                return dt;
+            }
         }
 
         /// <summary>A control of a form or user control by its designer name.</summary>

@@ -8,6 +8,7 @@ using System.Linq;
 using System.Windows.Forms;
 using TorriTia.DbObjects;
 using Xunit;
+using static TorriTia.Tests.TestHelpers;
 
 namespace TorriTia.Tests
 {
@@ -29,19 +30,6 @@ namespace TorriTia.Tests
         }
 
         public void Dispose() => host.Dispose();
-
-        static DataTable Sql(string sql, params object[] args)
-        {
-            using (var cn = new SqlConnection(BOBase.ConnectionString))
-            {
-                var cmd = new SqlCommand(sql, cn);
-                for (int i = 0; i < args.Length; i++)
-                    cmd.Parameters.AddWithValue("@p" + i, args[i]);
-                var dt = new DataTable();
-                new SqlDataAdapter(cmd).Fill(dt);
-                return dt;
-            }
-        }
 
         static DataRow[] Visits(string first) => Sql("SELECT * FROM Visitors WHERE FirstName = @p0 ORDER BY VisitorID", first).Select();
 
@@ -182,7 +170,7 @@ namespace TorriTia.Tests
             int id = AddVisitor(first);
             panel.Find<PictureBox>("pct_IdentifyVisitors").Press();
             var search = panel.Find<VisitorSearch>("VisitorSearch");
-            foreach (var (box, text) in new[] { ("txtVisitorID", id.ToString()), ("txtName", first), ("txtCity", "Nashik" + tag), ("txtCompany", "ACME " + tag) })
+            foreach (var (box, text) in new[] { ("txtVisitorID", id.ToString()), ("txtName", first), ("txtCity", "Nashik" + tag), ("txtLastName", "Rao" + tag) })
             {
                 search.Find<TextBoxBase>(box).Text = text;
                 search.Find<Button>("btnSearch").Press();
