@@ -13,10 +13,5 @@ namespace TorriTia
             InitializeComponent();
             lblVersion.Text = "Version " + Application.ProductVersion;
         }
-
-        private void btnOK_Click(object sender, EventArgs e)
-        {
-            this.Close();
-        }
     }
 }

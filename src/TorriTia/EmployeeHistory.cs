@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 
@@ -24,10 +23,8 @@ namespace TorriTia
         {
             BLL.Employee objEmployee = new BLL.Employee();
             DataTable dtHistory = null;
-            // The ids already shown stop the walk, should the chain ever point back into itself.
-            HashSet<int> shown = new HashSet<int>();
             int id = EmployeeID;
-            while (id != 0 && shown.Add(id))
+            while (id != 0)
             {
                 DataTable dt = objEmployee.getEmployeeByEmployeeID(id);
                 if (dt.Rows.Count == 0)

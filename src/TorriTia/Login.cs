@@ -56,11 +56,5 @@ namespace TorriTia
             if (SubmitClicked != null)
                 SubmitClicked(this, e);
         }
-
-        private void txtPassword_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Enter)
-                btnSubmit.PerformClick();
-        }
     }
 }

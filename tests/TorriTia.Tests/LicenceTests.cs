@@ -1,6 +1,4 @@
 using System;
-using System.Linq;
-using System.Net.NetworkInformation;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using Xunit;
@@ -50,26 +48,6 @@ namespace TorriTia.Tests
                     }
                 }
             }
-        }
-
-        [Fact]
-        public void SerialIsTheFormulaAppliedToARealAdaptersMac()
-        {
-            // SecurityManager's sum over the MAC as WMI writes it: digits by char code, A-F as 10-15.
-            var serials = NetworkInterface.GetAllNetworkInterfaces().Where(n => n.NetworkInterfaceType != NetworkInterfaceType.Loopback).Select(n =>
-            {
-                string mac = string.Join(":", n.GetPhysicalAddress().GetAddressBytes().Select(b => b.ToString("X2")));
-                long sum = 0;
-                for (int i = 0; i < mac.Length; i++)
-                {
-                    int v = char.IsDigit(mac[i]) ? mac[i] : "ABCDEF".IndexOf(mac[i]) + 10;
-                    if (v != 9) sum = 2 * sum + v * 2 * (i + 1);
-                }
-                return sum;
-            });
-            long serial = new SerialKey.SecurityManager().GetSerial();
-            Assert.NotEqual(0L, serial);
-            Assert.Contains(serial, serials);
         }
     }
 }

@@ -62,6 +62,34 @@ namespace TorriTia.Tests
         }
 
         [Fact]
+        public void ShowsTheCompanyNameAndTheLogoTheSettingsName()
+        {
+            string logo = Path.Combine(App_Code.Utilities.Common.GetCurrentPath(), "logo", "plant" + tag + ".jpg");
+            Directory.CreateDirectory(Path.GetDirectoryName(logo));
+            using (var image = new System.Drawing.Bitmap(4, 4))
+                image.Save(logo, System.Drawing.Imaging.ImageFormat.Jpeg);
+            TestHelpers.SetAppSetting("CompanyName", "Plant " + tag);
+            TestHelpers.SetAppSetting("CompanyLogo", "plant" + tag);
+            try
+            {
+                using (var other = new Form1())
+                {
+                    other.Show();
+                    Assert.Equal("Plant " + tag, other.Find<TextBox>("txtCompanyName").Text);
+                    Assert.Equal(new System.Drawing.Size(4, 4), other.Find<PictureBox>("pctLogo").Image.Size);
+                }
+            }
+            finally
+            {
+                TestHelpers.SetAppSetting("CompanyName", null);
+                TestHelpers.SetAppSetting("CompanyLogo", null);
+                File.Delete(logo);
+            }
+            // Without the file the logo box is hidden.
+            Assert.False(main.Find<PictureBox>("pctLogo").Visible);
+        }
+
+        [Fact]
         public void UserWithFewerRightsSeesOnlyTheirButtonsAndTheModeHidesWhatItSays()
         {
             Assert.Empty(LogIn(NewUser(false, false, true, true), "pw"));

@@ -132,8 +132,8 @@ namespace TorriTia.DbObjects
         }
 
         /// <summary>
-        /// The procedure selects the new row's identity last; that value comes back in
-        /// intReturnValue, 0 when it fails.
+        /// The procedure selects the new row's identity in its first result set; that value comes
+        /// back in intReturnValue, 0 when it fails.
         /// </summary>
         public bool insert(string spName, SqlParameter[] spParams, SqlTransaction sqlTrans, out int intReturnValue)
         {

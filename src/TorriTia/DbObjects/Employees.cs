@@ -586,23 +586,6 @@ namespace TorriTia.DbObjects
 			return load(getSpName(enumSPType), getSpParam(enumSPType), ref ds);
 		}
 
-		/// <summary>
-		/// This method can be used to load (select) on object. This method takes DB-Trasaction object
-		/// </summary>
-		/// <remarks>
-		/// Get the appropiate procedure name and procedure parameters depending on the enumeration value and call another load method
-		/// </remarks>
-		/// <returns>
-		/// Returns 'bool' value to indicate success/failure. true = success, false = failure
-		/// </returns>
-		/// <param name="sqlTrans"> 'SqlTransaction' a SQL transaction object</param>
-		/// <param name="enumSPType"> 'eLoadSp' a enum value. e.g. eLoadSp.Employees_Select_All</param>
-		/// <param name="ds"> 'DataSet' to be filled with the appropiate data</param>
-		public bool load(SqlTransaction sqlTrans, eLoadSp enumSPType, ref DataSet ds)
-		{
-			return load(sqlTrans, getSpName(enumSPType), getSpParam(enumSPType), ref ds);
-		}
-
 		#endregion Function(s)/Method(s) to load the object
 		
 		#region Function(s)/Method(s) to Insert a Record
@@ -626,46 +609,7 @@ namespace TorriTia.DbObjects
 
 		#endregion Function(s)/Method(s) to Insert a Record
 		
-		#region Function(s)/Method(s) to Update the current Object
-		
-		/// <summary>
-		/// This method updates the all changed field's value of type <b>Employees</b> in the database
-		/// </summary>
-		/// <returns>
-		/// Returns 'bool' value to indicate success/failure. true = success, false = failure
-		/// </returns>
-		/// <param name="sqlTrans"> 'SqlTransaction' a SQL transaction object</param>
-		/// <param name="enumSPType"> 'eLoadSp' a enum value. e.g. eLoadSp.Employees_Update</param>
-		public bool update(SqlTransaction sqlTrans, eLoadSp enumSPType)
-		{
-			return Update(getSpName(enumSPType), getSpParam(enumSPType), sqlTrans);
-		}
-		
-		/// <summary>
-		/// This method updates the all changed field's value of type <b>Employees</b> in the database
-		/// </summary>
-		/// <returns>
-		/// Returns 'bool' value to indicate success/failure. true = success, false = failure
-		/// </returns>
-		/// <param name="enumSPType"> 'eLoadSp' a enum value. e.g. eLoadSp.Employees_Update</param>
-		public bool update(eLoadSp enumSPType)
-		{
-			return Update(getSpName(enumSPType), getSpParam(enumSPType));
-		}
-
-		#endregion Function(s)/Method(s) to Update the current Object
-
 		#region Function(s)/Method(s) to Delete the current Object 
-
-		/// <summary>
-		/// Returns true if deletion is successful false otherwise
-		/// </summary>
-		/// <param name="sqlTrans"> 'SqlTransaction' a SQL transaction object</param>
-		/// <param name="enumSPType"> 'eLoadSp' a enum value. e.g. eLoadSp.Employees_Delete</param>
-		public bool delete(SqlTransaction sqlTrans, eLoadSp enumSPType)
-		{
-			return Delete(getSpName(enumSPType), getSpParam(enumSPType), sqlTrans);
-		}
 
 		/// <summary>
 		/// Returns true if deletion is successful false otherwise

@@ -208,8 +208,6 @@ namespace TorriTia.Reports
             // printDocument
             // 
             this.printDocument.DocumentName = "Employee Report";
-            this.printDocument.BeginPrint += new System.Drawing.Printing.PrintEventHandler(this.printDocument_BeginPrint);
-            this.printDocument.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.printDocument_PrintPage);
             // 
             // EmployeeReport
             // 

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Drawing.Printing;
 using System.Windows.Forms;
 
 namespace TorriTia.Reports
@@ -11,7 +10,7 @@ namespace TorriTia.Reports
     /// </summary>
     public partial class EmployeeReport : Form
     {
-        private int nextPrintRow;
+        private readonly ReportPrint Printer;
 
         public EmployeeReport(DataView dvEmployees, string Field, string TypeOfReport)
         {
@@ -22,6 +21,7 @@ namespace TorriTia.Reports
             // view's Sort and RowFilter decide the rows and their order.
             dgvReport.AutoGenerateColumns = false;
             dgvReport.DataSource = dvEmployees;
+            Printer = new ReportPrint(printDocument, lblTitle, dgvReport);
             lblRecords.Text = dvEmployees.Count + " record(s)";
         }
 
@@ -29,24 +29,7 @@ namespace TorriTia.Reports
 
         private void pctPrint_Click(object sender, EventArgs e)
         {
-            try
-            {
-                printDocument.Print();
-            }
-            catch (InvalidPrinterException ex)
-            {
-                MessageBox.Show(ex.Message, "Print", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-            }
-        }
-
-        private void printDocument_BeginPrint(object sender, PrintEventArgs e)
-        {
-            nextPrintRow = 0;
-        }
-
-        private void printDocument_PrintPage(object sender, PrintPageEventArgs e)
-        {
-            nextPrintRow = ReportPrint.PrintPage(e, lblTitle.Text, dgvReport, nextPrintRow);
+            Printer.Print();
         }
 
         #endregion

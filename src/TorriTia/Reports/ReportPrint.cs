@@ -6,17 +6,41 @@ using System.Windows.Forms;
 namespace TorriTia.Reports
 {
     /// <summary>
-    /// Page drawing shared by the report windows: the title, then the grid's visible columns and
-    /// rows as the grid shows them (same order, same formatting).
+    /// Printing shared by the report windows: the title, then the grid's visible columns and rows
+    /// as the grid shows them (same order, same formatting). Each window makes one for its print
+    /// document and calls Print from its print picture.
     /// </summary>
-    static class ReportPrint
+    class ReportPrint
     {
+        private readonly PrintDocument Document;
+        private int nextPrintRow;
+
+        public ReportPrint(PrintDocument Document, Label Title, DataGridView Grid)
+        {
+            this.Document = Document;
+            Document.BeginPrint += delegate { nextPrintRow = 0; };
+            Document.PrintPage += (sender, e) => nextPrintRow = PrintPage(e, Title.Text, Grid, nextPrintRow);
+        }
+
+        /// <summary>Prints to the default printer; without one the reason is shown.</summary>
+        public void Print()
+        {
+            try
+            {
+                Document.Print();
+            }
+            catch (InvalidPrinterException ex)
+            {
+                MessageBox.Show(ex.Message, "Print", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+        }
+
         /// <summary>
         /// Draws one page starting at row firstRow and returns the row the next page starts at.
         /// The title and the column headings repeat on every page; HasMorePages is set while rows
         /// remain. Columns share the page width in proportion to their width on screen.
         /// </summary>
-        public static int PrintPage(PrintPageEventArgs e, string Title, DataGridView Grid, int firstRow)
+        private static int PrintPage(PrintPageEventArgs e, string Title, DataGridView Grid, int firstRow)
         {
             Graphics g = e.Graphics;
             Rectangle area = e.MarginBounds;

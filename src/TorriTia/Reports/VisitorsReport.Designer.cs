@@ -140,7 +140,7 @@ namespace TorriTia.Reports
             this.colDate.HeaderText = "Visit Date";
             this.colDate.Name = "colDate";
             this.colDate.ReadOnly = true;
-            this.colDate.Width = 75;
+            this.colDate.Width = 95;
             // 
             // colInTime
             // 
@@ -216,8 +216,6 @@ namespace TorriTia.Reports
             // printDocument
             // 
             this.printDocument.DocumentName = "Visitors Report";
-            this.printDocument.BeginPrint += new System.Drawing.Printing.PrintEventHandler(this.printDocument_BeginPrint);
-            this.printDocument.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.printDocument_PrintPage);
             // 
             // VisitorsReport
             // 
