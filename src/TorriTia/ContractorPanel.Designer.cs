@@ -102,12 +102,15 @@ namespace TorriTia
             this.dtCLFrom = new System.Windows.Forms.DateTimePicker();
             this.dtCLTo = new System.Windows.Forms.DateTimePicker();
             this.gphContract = new TorriTia.My_Controls.GroupPanelHeader();
-            this.btnAdd = new System.Windows.Forms.Button();
-            this.btnDelete = new System.Windows.Forms.Button();
-            this.btnSave = new System.Windows.Forms.Button();
+            this.pctAdd = new System.Windows.Forms.PictureBox();
+            this.pctDelete = new System.Windows.Forms.PictureBox();
+            this.pctSave = new System.Windows.Forms.PictureBox();
             this.btnCancel = new System.Windows.Forms.Button();
             this.colorDialog = new System.Windows.Forms.ColorDialog();
             ((System.ComponentModel.ISupportInitialize)(this.dvContractors)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pctAdd)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pctDelete)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pctSave)).BeginInit();
             this.gbSearch.SuspendLayout();
             this.gbContractor.SuspendLayout();
             this.gbColours.SuspendLayout();
@@ -958,59 +961,41 @@ namespace TorriTia
             this.gphContract.Text = "Work Order, WC and CL";
             this.gphContract.UseVisualStyleBackColor = false;
             // 
-            // btnAdd
+            // pctAdd
             // 
-            this.btnAdd.BackColor = System.Drawing.Color.Transparent;
-            this.btnAdd.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnAdd.FlatAppearance.BorderSize = 0;
-            this.btnAdd.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.btnAdd.Font = new System.Drawing.Font("Microsoft Sans Serif", 1F);
-            this.btnAdd.ForeColor = System.Drawing.Color.Black;
-            this.btnAdd.Image = global::TorriTia.Properties.Resources.add;
-            this.btnAdd.Location = new System.Drawing.Point(61, 500);
-            this.btnAdd.Margin = new System.Windows.Forms.Padding(0);
-            this.btnAdd.Name = "btnAdd";
-            this.btnAdd.Size = new System.Drawing.Size(78, 28);
-            this.btnAdd.TabIndex = 4;
-            this.btnAdd.Text = "  &A";
-            this.btnAdd.UseVisualStyleBackColor = false;
-            this.btnAdd.Click += new System.EventHandler(this.btnAdd_Click);
+            this.pctAdd.ErrorImage = null;
+            this.pctAdd.Image = global::TorriTia.Properties.Resources.add;
+            this.pctAdd.InitialImage = null;
+            this.pctAdd.Location = new System.Drawing.Point(61, 500);
+            this.pctAdd.Name = "pctAdd";
+            this.pctAdd.Size = new System.Drawing.Size(78, 28);
+            this.pctAdd.TabIndex = 4;
+            this.pctAdd.TabStop = false;
+            this.pctAdd.Click += new System.EventHandler(this.pctAdd_Click);
             // 
-            // btnDelete
+            // pctDelete
             // 
-            this.btnDelete.BackColor = System.Drawing.Color.Transparent;
-            this.btnDelete.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnDelete.FlatAppearance.BorderSize = 0;
-            this.btnDelete.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.btnDelete.Font = new System.Drawing.Font("Microsoft Sans Serif", 1F);
-            this.btnDelete.ForeColor = System.Drawing.Color.Black;
-            this.btnDelete.Image = global::TorriTia.Properties.Resources.delete;
-            this.btnDelete.Location = new System.Drawing.Point(154, 500);
-            this.btnDelete.Margin = new System.Windows.Forms.Padding(0);
-            this.btnDelete.Name = "btnDelete";
-            this.btnDelete.Size = new System.Drawing.Size(103, 28);
-            this.btnDelete.TabIndex = 5;
-            this.btnDelete.Text = "  &D";
-            this.btnDelete.UseVisualStyleBackColor = false;
-            this.btnDelete.Click += new System.EventHandler(this.btnDelete_Click);
+            this.pctDelete.ErrorImage = null;
+            this.pctDelete.Image = global::TorriTia.Properties.Resources.delete;
+            this.pctDelete.InitialImage = null;
+            this.pctDelete.Location = new System.Drawing.Point(154, 500);
+            this.pctDelete.Name = "pctDelete";
+            this.pctDelete.Size = new System.Drawing.Size(103, 28);
+            this.pctDelete.TabIndex = 5;
+            this.pctDelete.TabStop = false;
+            this.pctDelete.Click += new System.EventHandler(this.pctDelete_Click);
             // 
-            // btnSave
+            // pctSave
             // 
-            this.btnSave.BackColor = System.Drawing.Color.Transparent;
-            this.btnSave.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnSave.FlatAppearance.BorderSize = 0;
-            this.btnSave.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.btnSave.Font = new System.Drawing.Font("Microsoft Sans Serif", 1F);
-            this.btnSave.ForeColor = System.Drawing.Color.Black;
-            this.btnSave.Image = global::TorriTia.Properties.Resources.save;
-            this.btnSave.Location = new System.Drawing.Point(272, 500);
-            this.btnSave.Margin = new System.Windows.Forms.Padding(0);
-            this.btnSave.Name = "btnSave";
-            this.btnSave.Size = new System.Drawing.Size(83, 28);
-            this.btnSave.TabIndex = 6;
-            this.btnSave.Text = "  &S";
-            this.btnSave.UseVisualStyleBackColor = false;
-            this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
+            this.pctSave.ErrorImage = null;
+            this.pctSave.Image = global::TorriTia.Properties.Resources.save;
+            this.pctSave.InitialImage = null;
+            this.pctSave.Location = new System.Drawing.Point(272, 500);
+            this.pctSave.Name = "pctSave";
+            this.pctSave.Size = new System.Drawing.Size(83, 28);
+            this.pctSave.TabIndex = 6;
+            this.pctSave.TabStop = false;
+            this.pctSave.Click += new System.EventHandler(this.pctSave_Click);
             // 
             // btnCancel
             // 
@@ -1037,9 +1022,9 @@ namespace TorriTia
             this.BackColor = System.Drawing.Color.White;
             this.Controls.Add(this.dvContractors);
             this.Controls.Add(this.btnCancel);
-            this.Controls.Add(this.btnSave);
-            this.Controls.Add(this.btnDelete);
-            this.Controls.Add(this.btnAdd);
+            this.Controls.Add(this.pctSave);
+            this.Controls.Add(this.pctDelete);
+            this.Controls.Add(this.pctAdd);
             this.Controls.Add(this.gbContract);
             this.Controls.Add(this.gbColours);
             this.Controls.Add(this.gbContractor);
@@ -1048,6 +1033,9 @@ namespace TorriTia
             this.Size = new System.Drawing.Size(752, 560);
             this.Load += new System.EventHandler(this.ContractorPanel_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dvContractors)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pctAdd)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pctDelete)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pctSave)).EndInit();
             this.gbSearch.ResumeLayout(false);
             this.gbSearch.PerformLayout();
             this.gbContractor.ResumeLayout(false);
@@ -1133,9 +1121,9 @@ namespace TorriTia
         private System.Windows.Forms.DateTimePicker dtCLFrom;
         private System.Windows.Forms.DateTimePicker dtCLTo;
         private TorriTia.My_Controls.GroupPanelHeader gphContract;
-        private System.Windows.Forms.Button btnAdd;
-        private System.Windows.Forms.Button btnDelete;
-        private System.Windows.Forms.Button btnSave;
+        private System.Windows.Forms.PictureBox pctAdd;
+        private System.Windows.Forms.PictureBox pctDelete;
+        private System.Windows.Forms.PictureBox pctSave;
         private System.Windows.Forms.Button btnCancel;
         private System.Windows.Forms.ColorDialog colorDialog;
     }

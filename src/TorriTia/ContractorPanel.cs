@@ -181,26 +181,38 @@ namespace TorriTia
         /// </summary>
         private void EnableAddButton(bool Enabled)
         {
-            btnAdd.Enabled = Enabled;
-            btnAdd.Image = Enabled ? Properties.Resources.add : Properties.Resources.add_disable;
+            pctAdd.Enabled = Enabled;
+            if (Enabled)
+                pctAdd.Image = Properties.Resources.add;
+            else
+                pctAdd.Image = Properties.Resources.add_disable;
         }
 
         private void EnableDeleteButton(bool Enabled)
         {
-            btnDelete.Enabled = Enabled;
-            btnDelete.Image = Enabled ? Properties.Resources.delete : Properties.Resources.delete_disable;
+            pctDelete.Enabled = Enabled;
+            if (Enabled)
+                pctDelete.Image = Properties.Resources.delete;
+            else
+                pctDelete.Image = Properties.Resources.delete_disable;
         }
 
         private void EnableSaveButton(bool Enabled)
         {
-            btnSave.Enabled = Enabled;
-            btnSave.Image = Enabled ? Properties.Resources.save : Properties.Resources.save_disable;
+            pctSave.Enabled = Enabled;
+            if (Enabled)
+                pctSave.Image = Properties.Resources.save;
+            else
+                pctSave.Image = Properties.Resources.save_disable;
         }
 
         private void EnableCancelButton(bool Enabled)
         {
             btnCancel.Enabled = Enabled;
-            btnCancel.Image = Enabled ? Properties.Resources.btn_Cancel : Properties.Resources.btn_Cancel_disable;
+            if (Enabled)
+                btnCancel.Image = Properties.Resources.btn_Cancel;
+            else
+                btnCancel.Image = Properties.Resources.btn_Cancel_disable;
         }
 
         private void setInsertMode()
@@ -279,7 +291,7 @@ namespace TorriTia
 
         #region ButtonsClick
 
-        private void btnAdd_Click(object sender, EventArgs e)
+        private void pctAdd_Click(object sender, EventArgs e)
         {
             setInsertMode();
             ClearCotrols();
@@ -294,19 +306,16 @@ namespace TorriTia
         /// <summary>
         /// The company, its contact person and its category are required (blank text counts as empty).
         /// </summary>
-        private string ValidateParameters()
+        private bool ValidateParameters()
         {
-            if (txtCompany.Text.Trim() == "" || txtContactPerson.Text.Trim() == "" || cmbCategory.SelectedIndex < 0)
-                return "Please fill all the mandatory field(s).";
-            return "";
+            return txtCompany.Text.Trim() != "" && txtContactPerson.Text.Trim() != "" && cmbCategory.SelectedIndex >= 0;
         }
 
-        private void btnSave_Click(object sender, EventArgs e)
+        private void pctSave_Click(object sender, EventArgs e)
         {
-            string Error = ValidateParameters();
-            if (Error != "")
+            if (!ValidateParameters())
             {
-                MessageBox.Show(Error, "Contractor", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                MessageBox.Show("Please fill all the mendatory field(s).", "Contractor", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 return;
             }
 
@@ -358,7 +367,7 @@ namespace TorriTia
             }
         }
 
-        private void btnDelete_Click(object sender, EventArgs e)
+        private void pctDelete_Click(object sender, EventArgs e)
         {
             if (MessageBox.Show("Are you sure you want to delete Contractor", "Delete Contractor", MessageBoxButtons.YesNo) == DialogResult.Yes)
             {

@@ -26,7 +26,7 @@ namespace TorriTia.Tests
             return form;
         }
 
-        static string[] Click(Control panel, string button) => TestHelpers.Dialogs(() => panel.Find<Button>(button).PerformClick()).ToArray();
+        static string[] Click(Control panel, string button) => TestHelpers.Dialogs(() => panel.Find<Control>(button).Press()).ToArray();
 
         /// <summary>Double-clicks the grid row whose cell in the column shows the value.</summary>
         static void Open(Control panel, string grid, string column, string value)
@@ -52,14 +52,14 @@ namespace TorriTia.Tests
             using (Form form = Host(new UsersPanel()))
             {
                 Control p = form.Controls[0];
-                p.Find<Button>("btnAdd").PerformClick();
+                p.Find<PictureBox>("pctAdd").Press();
                 p.Find<TextBox>("txtLoginID").Text = "gate6";
                 p.Find<TextBox>("txtPassword").Text = "pw6";
                 p.Find<TextBox>("txtFirstName").Text = "Gita";
                 p.Find<TextBox>("txtLastName").Text = "Rao";
                 p.Find<CheckBox>("chkVisitors").Checked = true;
                 p.Find<CheckBox>("chkReports").Checked = true;
-                Assert.Equal(new[] { "User has been Added/Updated successfully." }, Click(p, "btnSave"));
+                Assert.Equal(new[] { "User has been Added/Updated successfully." }, Click(p, "pctSave"));
                 DataRow user = Authenticate("gate6", "pw6");
                 Assert.Equal(new[] { false, false, true, true }, Rights(user));
 
@@ -70,13 +70,13 @@ namespace TorriTia.Tests
                 Assert.Equal("pw6", p.Find<TextBox>("txtPassword").Text);
                 p.Find<CheckBox>("chkAdmin").Checked = true;
                 p.Find<CheckBox>("chkReports").Checked = false;
-                Click(p, "btnSave");
+                Click(p, "pctSave");
                 Assert.Equal(new[] { true, false, true, false }, Rights(Authenticate("gate6", "pw6")));
                 DataSet ds = null;
                 new Users { UserID = Convert.ToInt32(user["UserID"]) }.load(Users.eLoadSp.Users_Select_BY_UserID, ref ds);
                 Assert.Equal(StaticVariables.UserID, Convert.ToInt32(ds.Tables[0].Rows[0]["CreatedBy"]));
 
-                Assert.Equal(new[] { "Are you sure you want to delete User", "User has been deleted successfully" }, Click(p, "btnDelete"));
+                Assert.Equal(new[] { "Are you sure you want to delete User", "User has been deleted successfully" }, Click(p, "pctDelete"));
                 Assert.Null(Authenticate("gate6", "pw6"));
                 Assert.DoesNotContain(p.Find<DataGridView>("dvUsers").Rows.Cast<DataGridViewRow>(), r => Convert.ToString(r.Cells["LoginID"].Value) == "gate6");
             }
@@ -88,14 +88,14 @@ namespace TorriTia.Tests
             using (Form form = Host(new UsersPanel()))
             {
                 Control p = form.Controls[0];
-                p.Find<Button>("btnAdd").PerformClick();
+                p.Find<PictureBox>("pctAdd").Press();
                 p.Find<TextBox>("txtLoginID").Text = "taken6";
                 p.Find<TextBox>("txtPassword").Text = "y";
                 p.Find<TextBox>("txtFirstName").Text = "C";
                 p.Find<TextBox>("txtLastName").Text = " ";
-                Assert.Equal(new[] { "Please fill all the mandatory field(s)." }, Click(p, "btnSave"));
+                Assert.Equal(new[] { "Please fill all the mendatory field(s)." }, Click(p, "pctSave"));
                 Assert.Null(Authenticate("taken6", "y"));
-                Assert.True(p.Find<Button>("btnSave").Enabled);
+                Assert.True(p.Find<PictureBox>("pctSave").Enabled);
             }
         }
 
@@ -105,7 +105,7 @@ namespace TorriTia.Tests
             using (Form form = Host(new ContractorPanel()))
             {
                 Control p = form.Controls[0];
-                p.Find<Button>("btnAdd").PerformClick();
+                p.Find<PictureBox>("pctAdd").Press();
                 p.Find<TextBox>("txtCompany").Text = "Sahyadri Civil";
                 p.Find<TextBox>("txtContactPerson").Text = "Ravi Kale";
                 p.Find<TextBox>("txtNatureOfWork").Text = "Masonry";
@@ -114,7 +114,7 @@ namespace TorriTia.Tests
                 p.Find<DateTimePicker>("dtWOFrom").Value = new DateTime(2024, 4, 1);
                 p.Find<DateTimePicker>("dtWOTo").Value = new DateTime(2025, 3, 31);
                 p.Find<TextBox>("txtCLPerson").Text = "Inspector";
-                Assert.Equal(new[] { Saved }, Click(p, "btnSave"));
+                Assert.Equal(new[] { Saved }, Click(p, "pctSave"));
 
                 p.Find<Button>("btnCancel").PerformClick();
                 p.Find<TextBox>("txtsrcCompany").Text = "Sahyadri";
@@ -128,14 +128,14 @@ namespace TorriTia.Tests
                 Assert.Equal(new DateTime(2025, 3, 31), p.Find<DateTimePicker>("dtWOTo").Value.Date);
                 Assert.Equal("Inspector", p.Find<TextBox>("txtCLPerson").Text);
                 p.Find<TextBox>("txtClient").Text = "Port Trust";
-                Assert.Equal(new[] { Saved }, Click(p, "btnSave"));
+                Assert.Equal(new[] { Saved }, Click(p, "pctSave"));
                 DataSet ds = null;
                 new Contractors { ContractorID = id }.load(Contractors.eLoadSp.Contractors_Select_BY_ContractorID, ref ds);
                 DataRow saved = ds.Tables[0].Rows[0];
                 Assert.Equal(new object[] { "Port Trust", "Masonry", "WO/61", new DateTime(2024, 4, 1), StaticVariables.UserID },
                     new[] { saved["Client"], saved["LastName"], saved["WONo"], saved["WOFrom"], saved["UserID"] });
 
-                Assert.Equal(new[] { "Are you sure you want to delete Contractor", "Contractor has been deleted successfully" }, Click(p, "btnDelete"));
+                Assert.Equal(new[] { "Are you sure you want to delete Contractor", "Contractor has been deleted successfully" }, Click(p, "pctDelete"));
                 Assert.Empty(p.Find<DataGridView>("dvContractors").Rows);
             }
         }
@@ -146,9 +146,9 @@ namespace TorriTia.Tests
             using (Form form = Host(new ContractorPanel()))
             {
                 Control p = form.Controls[0];
-                p.Find<Button>("btnAdd").PerformClick();
+                p.Find<PictureBox>("pctAdd").Press();
                 p.Find<TextBox>("txtCompany").Text = "Backwards Ltd";
-                Assert.Equal(new[] { "Please fill all the mandatory field(s)." }, Click(p, "btnSave"));
+                Assert.Equal(new[] { "Please fill all the mendatory field(s)." }, Click(p, "pctSave"));
                 p.Find<TextBox>("txtsrcCompany").Text = "Backwards";
                 Assert.Empty(p.Find<DataGridView>("dvContractors").Rows);
             }
