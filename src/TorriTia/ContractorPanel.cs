@@ -397,8 +397,8 @@ namespace TorriTia
             {
                 DataRow dr = ds.Tables[0].Rows[0];
                 txtHeading.Text = Convert.ToString(dr["Heading"]);
-                lblPreview.BackColor = getColor(dr["BgColor"], Color.White);
-                lblPreview.ForeColor = getColor(dr["FontColor"], Color.Black);
+                lblPreview.BackColor = Common.getColorFromARGBstring(dr["BgColor"], Color.White);
+                lblPreview.ForeColor = Common.getColorFromARGBstring(dr["FontColor"], Color.Black);
             }
         }
 
@@ -409,18 +409,6 @@ namespace TorriTia
         {
             object value = cmbColourCategory.SelectedValue;
             return value == null || value is DataRowView ? 0 : Convert.ToInt32(value);
-        }
-
-        /// <summary>
-        /// Reads a colour as Common.getARGBstringFromColor writes it: the signed ARGB number as
-        /// text, for example "-1" for white.
-        /// </summary>
-        private static Color getColor(object value, Color Default)
-        {
-            int argb;
-            if (value != DBNull.Value && int.TryParse(Convert.ToString(value), out argb))
-                return Color.FromArgb(argb);
-            return Default;
         }
 
         private void txtHeading_TextChanged(object sender, EventArgs e)

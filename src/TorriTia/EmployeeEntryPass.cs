@@ -5,12 +5,14 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using TorriTia.App_Code.Utilities;
+using TorriTia.DbObjects;
 
 namespace TorriTia
 {
     /// <summary>
-    /// The worker's entry pass: photo, name, contractor, department, trade and validity on a card,
-    /// printed through a print preview.
+    /// The worker's entry pass: photo, name, contractor, department, trade and validity on a card
+    /// titled with the heading of the contractor's category, printed through a print preview.
+    /// EmployeeEntryPass_Medical adds its own details to this card.
     /// </summary>
     public partial class EmployeeEntryPass : Form
     {
@@ -29,14 +31,45 @@ namespace TorriTia
             DataTable dt = objEmployee.getEmployeeByEmployeeID(EmployeeID);
             if (dt.Rows.Count > 0)
             {
-                DataRow dr = dt.Rows[0];
-                lblSRNo.Text = EmployeeID.ToString();
-                lblName.Text = Convert.ToString(dr["FirstName"]) + " " + Convert.ToString(dr["MiddleName"]) + " " + Convert.ToString(dr["LastName"]);
-                lblContractor.Text = Convert.ToString(dr["Company"]);
-                lblDepartment.Text = Convert.ToString(dr["Department"]);
-                lblTrade.Text = Convert.ToString(dr["Trade"]);
-                lblValidity.Text = Convert.ToDateTime(dr["IssueDate"]).ToString("dd/MM/yyyy") + " to " + Convert.ToDateTime(dr["ValideUpto"]).ToString("dd/MM/yyyy");
-                pctPhoto.Image = Common.ConvertByteArrayTOImage(dr["Photo"] as byte[]);
+                ShowEmployee(dt.Rows[0]);
+            }
+        }
+
+        /// <summary>
+        /// Fills the card from the worker's record; EmployeeEntryPass_Medical adds its own details.
+        /// </summary>
+        protected virtual void ShowEmployee(DataRow dr)
+        {
+            lblSRNo.Text = EmployeeID.ToString();
+            lblName.Text = Convert.ToString(dr["FirstName"]) + " " + Convert.ToString(dr["MiddleName"]) + " " + Convert.ToString(dr["LastName"]);
+            lblContractor.Text = Convert.ToString(dr["Company"]);
+            lblDepartment.Text = Convert.ToString(dr["Department"]);
+            lblTrade.Text = Convert.ToString(dr["Trade"]);
+            lblValidity.Text = Convert.ToDateTime(dr["IssueDate"]).ToString("dd/MM/yyyy") + " to " + Convert.ToDateTime(dr["ValideUpto"]).ToString("dd/MM/yyyy");
+            pctPhoto.Image = Common.ConvertByteArrayTOImage(dr["Photo"] as byte[]);
+            ShowCategoryTitle(Convert.ToInt32(dr["ContractorID"]));
+        }
+
+        /// <summary>
+        /// The title shows the heading of the contractor's category in the category's colours. A
+        /// heading or colour the category leaves empty keeps the designed one ("ENTRY PASS", dark
+        /// red on the card's white).
+        /// </summary>
+        private void ShowCategoryTitle(int ContractorID)
+        {
+            Contractors objCont = new Contractors();
+            objCont.ContractorID = ContractorID;
+            DataSet ds = new DataSet();
+            if (!objCont.load(Contractors.eLoadSp.Contractors_Select_BY_ContractorID, ref ds) || ds.Tables[0].Rows.Count == 0)
+                return;
+            objCont.CategoryID = Convert.ToInt32(ds.Tables[0].Rows[0]["CategoryID"]);
+            if (objCont.load(Contractors.eLoadSp.ContractorCategory_Select_By_CategoryID, ref ds) && ds.Tables[0].Rows.Count > 0)
+            {
+                DataRow dr = ds.Tables[0].Rows[0];
+                if (Convert.ToString(dr["Heading"]) != "")
+                    lblTitle.Text = Convert.ToString(dr["Heading"]);
+                lblTitle.BackColor = Common.getColorFromARGBstring(dr["BgColor"], lblTitle.BackColor);
+                lblTitle.ForeColor = Common.getColorFromARGBstring(dr["FontColor"], lblTitle.ForeColor);
             }
         }
 
@@ -54,12 +87,11 @@ namespace TorriTia
 
         /// <summary>
         /// Draws the card as it shows on screen, with its top left corner at Origin: its frame, the
-        /// photo and the text of every label. The card is drawn control by control, because
-        /// Control.DrawToBitmap leaves the child controls out under Mono.
+        /// photo and every label with its background and text. The card is drawn control by control,
+        /// because Control.DrawToBitmap leaves the child controls out under Mono.
         /// </summary>
         internal static void DrawCard(Graphics g, Panel Card, Point Origin)
         {
-            g.DrawRectangle(Pens.Black, Origin.X, Origin.Y, Card.Width, Card.Height);
             foreach (Control c in Card.Controls)
             {
                 Rectangle r = new Rectangle(Origin.X + c.Left, Origin.Y + c.Top, c.Width, c.Height);
@@ -73,9 +105,11 @@ namespace TorriTia
                     g.DrawRectangle(Pens.Black, r);
                     continue;
                 }
+                using (Brush back = new SolidBrush(c.BackColor))
                 using (Brush brush = new SolidBrush(c.ForeColor))
                 using (StringFormat format = new StringFormat())
                 {
+                    g.FillRectangle(back, r);
                     if (((Label)c).TextAlign == ContentAlignment.MiddleCenter)
                     {
                         format.Alignment = StringAlignment.Center;
@@ -83,6 +117,8 @@ namespace TorriTia
                     g.DrawString(c.Text, c.Font, brush, r, format);
                 }
             }
+            // The frame last, so no label's background covers it.
+            g.DrawRectangle(Pens.Black, Origin.X, Origin.Y, Card.Width, Card.Height);
         }
 
         private void btnClose_Click(object sender, EventArgs e)

@@ -223,15 +223,23 @@ namespace TorriTia.Tests
         public void OpensTheEntryPassTheSettingChoosesAndPrintsIt()
         {
             string company = "Pass " + tag, first = "Lata" + tag;
-            NewContractor(company);
+            int contractor = NewContractor(company);
             PickContractor(company);
             AddWorker(first);
+            // The title is the heading of the contractor's category in its colours.
+            Color back = Color.FromArgb(250, 200, 40), font = Color.FromArgb(20, 40, 120);
+            Assert.True(new Contractors { CategoryID = 2, BgColor = back.ToArgb().ToString(), FontColor = font.ToArgb().ToString(), Heading = "ONE TIME PASS" }
+                .update(Contractors.eLoadSp.ContractorCategory_Update));
+            Sql("UPDATE Contractors SET CategoryID = 2 WHERE ContractorID = @p0", contractor);
+            Action<Form> titled = f => Assert.Equal(("ONE TIME PASS", back.ToArgb(), font.ToArgb()),
+                (f.Find<Label>("lblTitle").Text, f.Find<Label>("lblTitle").BackColor.ToArgb(), f.Find<Label>("lblTitle").ForeColor.ToArgb()));
             try
             {
                 TestHelpers.SetAppSetting("IdentityEntryPass", "true");
                 TestHelpers.Dialogs(() => uc.Find<Button>("pctPrint").Press(), f =>
                 {
                     Assert.IsType<EmployeeEntryPass>(f);
+                    titled(f);
                     Assert.Equal(company, f.Find<Label>("lblContractor").Text);
                     // The card drawn for the printer carries its text, here the worker's Sr No.
                     Label sr = f.Find<Label>("lblSRNo");
@@ -241,6 +249,8 @@ namespace TorriTia.Tests
                         g.Clear(Color.White);
                         f.Call("printDocument1_PrintPage", null, new PrintPageEventArgs(g, new Rectangle(10, 10, 480, 580), new Rectangle(0, 0, 500, 600), new PageSettings()));
                         Assert.Contains(Enumerable.Range(10 + sr.Left, sr.Width), x => Enumerable.Range(10 + sr.Top, sr.Height).Any(y => page.GetPixel(x, y).GetBrightness() < 0.5f));
+                        Label title = f.Find<Label>("lblTitle");
+                        Assert.Equal(back.ToArgb(), page.GetPixel(10 + title.Left + 2, 10 + title.Top + 2).ToArgb());
                     }
                     f.Find<Button>("btnClose").Press();
                 });
@@ -248,6 +258,7 @@ namespace TorriTia.Tests
                 TestHelpers.Dialogs(() => uc.Find<Button>("pctPrint").Press(), f =>
                 {
                     Assert.IsType<EmployeeEntryPass_Medical>(f);
+                    titled(f);
                     Assert.Equal(first + " Ram Patil", f.Find<Label>("lblName").Text);
                     Assert.Equal("No", f.Find<Label>("lblPF").Text);
                     // The preview draws the card (tests/run gives CUPS a printer, so no "No printers are installed." box).
@@ -261,6 +272,13 @@ namespace TorriTia.Tests
                         preview.Close();
                     }));
                     Assert.True(pages > 0);
+                    f.Find<Button>("btnClose").Press();
+                });
+                // A category with no heading or colours (1, Regular) keeps the designed title.
+                Sql("UPDATE Contractors SET CategoryID = 1 WHERE ContractorID = @p0", contractor);
+                TestHelpers.Dialogs(() => uc.Find<Button>("pctPrint").Press(), f =>
+                {
+                    Assert.Equal(("ENTRY PASS", Color.DarkRed), (f.Find<Label>("lblTitle").Text, f.Find<Label>("lblTitle").ForeColor));
                     f.Find<Button>("btnClose").Press();
                 });
             }

@@ -208,6 +208,18 @@ namespace TorriTia.App_Code.Utilities
             return col.ToArgb().ToString();
         }
 
+        /// <summary>
+        /// Reads a colour as getARGBstringFromColor writes it: the signed ARGB number as text, for
+        /// example "-1" for white. NULL, empty or other text gives Default.
+        /// </summary>
+        public static Color getColorFromARGBstring(object value, Color Default)
+        {
+            int argb;
+            if (value != DBNull.Value && int.TryParse(Convert.ToString(value), out argb))
+                return Color.FromArgb(argb);
+            return Default;
+        }
+
         public static string GetCurrentPath()
         {
             string myAssemblyLocation = Assembly.GetExecutingAssembly().Location;
