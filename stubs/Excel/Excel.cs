@@ -1,13 +1,15 @@
 // Stands in for Microsoft.Office.Interop.Excel (Excel automation through COM), which needs Excel
-// itself. Only the members EmployeeSearchCriteria.GenerateExcelSheet calls are here. The workbook
-// keeps in memory the cells, merges, fonts, alignment, row heights, column widths and borders the
-// code sets, and SaveAs writes its sheet to the named file as an HTML table, which Excel and
-// LibreOffice open as a spreadsheet.
+// itself. Only the members EmployeeSearchCriteria.GenerateExcelSheet calls are here. They write
+// straight into an NPOI workbook (the cells, merges, fonts, alignment, row heights, column widths
+// and borders the code sets), and SaveAs saves it as an Excel 97 workbook (.xls), which Excel and
+// LibreOffice open.
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Net;
-using System.Text;
+using NPOI.HSSF.UserModel;
+using NPOI.SS;
+using NPOI.SS.UserModel;
+using NPOI.SS.Util;
 
 namespace Microsoft.Office.Interop.Excel
 {
@@ -25,9 +27,9 @@ namespace Microsoft.Office.Interop.Excel
         public bool DisplayAlerts { get; set; }
         public Workbooks Workbooks { get; } = new Workbooks();
 
+        /// <summary>No Excel runs behind the stand-in, so there is nothing to end.</summary>
         public void Quit()
         {
-            Workbooks.Items.Clear();
         }
     }
 
@@ -38,53 +40,50 @@ namespace Microsoft.Office.Interop.Excel
 
     public class Workbooks
     {
-        internal readonly List<Workbook> Items = new List<Workbook>();
-
         /// <summary>A new workbook with one empty sheet; no template is read.</summary>
         public Workbook Add(object Template)
         {
-            Workbook book = new Workbook(this);
-            Items.Add(book);
-            return book;
+            return new Workbook();
         }
     }
 
     public class Workbook
     {
-        private readonly Workbooks owner;
-        private readonly Worksheet sheet = new Worksheet { Name = "Sheet1" };
+        private readonly HSSFWorkbook book = new HSSFWorkbook();
+        private readonly Worksheet sheet;
 
-        internal Workbook(Workbooks owner)
+        internal Workbook()
         {
-            this.owner = owner;
+            sheet = new Worksheet(book.CreateSheet("Sheet1"));
         }
 
         public object ActiveSheet => sheet;
         public Styles Styles { get; } = new Styles();
 
-        /// <summary>Writes the sheet to Filename as HTML, whatever FileFormat asks for.</summary>
+        /// <summary>Writes the workbook to Filename as an Excel 97 workbook, the format xlWorkbookNormal names.</summary>
         public void SaveAs(object Filename, object FileFormat, object Password, object WriteResPassword, object ReadOnlyRecommended, object CreateBackup,
             XlSaveAsAccessMode AccessMode, object ConflictResolution, object AddToMru, object TextCodepage, object TextVisualLayout, object Local)
         {
-            File.WriteAllText((string)Filename, sheet.ToHtml(), Encoding.UTF8);
+            using (FileStream file = File.Create((string)Filename))
+                book.Write(file);
         }
 
         /// <summary>Closes without saving; only SaveAs writes the file.</summary>
         public void Close(object SaveChanges, object Filename, object RouteWorkbook)
         {
-            owner.Items.Remove(this);
+            book.Close();
         }
     }
 
     public class Styles
     {
-        private readonly Dictionary<string, Style> styles = new Dictionary<string, Style>();
+        private readonly HashSet<string> names = new HashSet<string>();
 
         public Style Add(string Name, object BasedOn)
         {
-            if (styles.ContainsKey(Name))
+            if (!names.Add(Name))
                 throw new ArgumentException("A style named " + Name + " already exists.");
-            return styles[Name] = new Style();
+            return new Style();
         }
     }
 
@@ -93,27 +92,25 @@ namespace Microsoft.Office.Interop.Excel
         public Font Font { get; } = new Font(null);
     }
 
-    /// <summary>A range's font records each setting on the range's cells; a style's font keeps it.</summary>
+    /// <summary>A range's font sets each setting on the range's cells; a style's font keeps it.</summary>
     public class Font
     {
-        private readonly Action<string, string> apply;
-        private object bold, size;
+        private readonly Range range;
+        internal double? Points;
 
-        internal Font(Action<string, string> apply)
+        internal Font(Range range)
         {
-            this.apply = apply;
+            this.range = range;
         }
 
         public object Bold
         {
-            get => bold;
-            set { bold = value; apply?.Invoke("font-weight", Convert.ToBoolean(value) ? "bold" : "normal"); }
+            set { range?.SetFont(Convert.ToBoolean(value), null); }
         }
 
         public object Size
         {
-            get => size;
-            set { size = value; apply?.Invoke("font-size", Convert.ToDouble(value) + "pt"); }
+            set { Points = Convert.ToDouble(value); range?.SetFont(null, Points); }
         }
     }
 
@@ -140,69 +137,129 @@ namespace Microsoft.Office.Interop.Excel
             this.index = index;
         }
 
-        /// <summary>Excel colours are BGR numbers: red in the low byte.</summary>
+        /// <summary>A thin line in the palette colour nearest Color; Excel colours are BGR numbers, red in the low byte.</summary>
         public object Color
         {
             set
             {
                 int bgr = Convert.ToInt32(value);
-                range.Sheet.Borders.Add((range, index, string.Format("#{0:x2}{1:x2}{2:x2}", bgr & 0xFF, (bgr >> 8) & 0xFF, (bgr >> 16) & 0xFF)));
+                short color = ((HSSFWorkbook)range.Sheet.Workbook).GetCustomPalette().FindSimilarColor((byte)bgr, (byte)(bgr >> 8), (byte)(bgr >> 16)).Indexed;
+                CellRangeAddress a = range.Address;
+                switch (index)
+                {
+                    case XlBordersIndex.xlEdgeTop: Line(a.FirstRow, a.FirstRow, a.FirstColumn, a.LastColumn, CellUtil.BORDER_TOP, CellUtil.TOP_BORDER_COLOR, color); break;
+                    case XlBordersIndex.xlEdgeBottom: Line(a.LastRow, a.LastRow, a.FirstColumn, a.LastColumn, CellUtil.BORDER_BOTTOM, CellUtil.BOTTOM_BORDER_COLOR, color); break;
+                    case XlBordersIndex.xlEdgeLeft: Line(a.FirstRow, a.LastRow, a.FirstColumn, a.FirstColumn, CellUtil.BORDER_LEFT, CellUtil.LEFT_BORDER_COLOR, color); break;
+                    case XlBordersIndex.xlEdgeRight: Line(a.FirstRow, a.LastRow, a.LastColumn, a.LastColumn, CellUtil.BORDER_RIGHT, CellUtil.RIGHT_BORDER_COLOR, color); break;
+                    case XlBordersIndex.xlInsideHorizontal: Line(a.FirstRow, a.LastRow - 1, a.FirstColumn, a.LastColumn, CellUtil.BORDER_BOTTOM, CellUtil.BOTTOM_BORDER_COLOR, color); break;
+                    case XlBordersIndex.xlInsideVertical: Line(a.FirstRow, a.LastRow, a.FirstColumn, a.LastColumn - 1, CellUtil.BORDER_RIGHT, CellUtil.RIGHT_BORDER_COLOR, color); break;
+                }
             }
+        }
+
+        private void Line(int r1, int r2, int c1, int c2, string side, string sideColor, short color)
+        {
+            if (r1 <= r2 && c1 <= c2)
+                range.Format(new CellRangeAddress(r1, r2, c1, c2), cell => new Dictionary<string, object> { [side] = BorderStyle.Thin, [sideColor] = color });
         }
     }
 
-    /// <summary>A rectangle of cells, rows R1..R2 and columns C1..C2, counted from 1.</summary>
+    /// <summary>A rectangle of cells of the sheet; Address counts rows and columns from 0.</summary>
     public class Range
     {
-        internal const int MaxRows = 1048576, MaxColumns = 16384;
-        internal readonly Worksheet Sheet;
-        internal readonly int R1, C1, R2, C2;
+        internal readonly ISheet Sheet;
+        internal readonly CellRangeAddress Address;
 
-        internal Range(Worksheet sheet, int r1, int c1, int r2, int c2)
+        internal Range(ISheet sheet, int r1, int c1, int r2, int c2)
         {
             Sheet = sheet;
-            R1 = Math.Min(r1, r2); R2 = Math.Max(r1, r2);
-            C1 = Math.Min(c1, c2); C2 = Math.Max(c1, c2);
+            Address = new CellRangeAddress(r1, r2, c1, c2);
         }
 
-        internal bool Contains(int row, int column) => row >= R1 && row <= R2 && column >= C1 && column <= C2;
+        private ICell Cell(int row, int column) => CellUtil.GetCell(CellUtil.GetRow(row, Sheet), column);
 
-        /// <summary>The cell at RowIndex, ColumnIndex counted from this range's top left; setting it sets its value.</summary>
+        /// <summary>Sets style properties on each cell of area, creating the cells; CellUtil shares equal styles between cells.</summary>
+        internal void Format(CellRangeAddress area, Func<ICell, Dictionary<string, object>> properties)
+        {
+            for (int row = area.FirstRow; row <= area.LastRow; row++)
+                for (int column = area.FirstColumn; column <= area.LastColumn; column++)
+                {
+                    ICell cell = Cell(row, column);
+                    CellUtil.SetCellStyleProperties(cell, properties(cell));
+                }
+        }
+
+        /// <summary>Gives each cell a font like its own with the given boldness or size, reusing an equal font of the workbook.</summary>
+        internal void SetFont(bool? bold, double? points)
+        {
+            IWorkbook book = Sheet.Workbook;
+            Format(Address, cell =>
+            {
+                IFont old = cell.CellStyle.GetFont(book);
+                bool isBold = bold ?? old.IsBold;
+                double height = points ?? old.FontHeightInPoints;
+                IFont font = book.FindFont(isBold, old.Color, (short)(height * 20), old.FontName, old.IsItalic, old.IsStrikeout, old.TypeOffset, old.Underline);
+                if (font == null)
+                {
+                    font = book.CreateFont();
+                    font.FontName = old.FontName;
+                    font.IsBold = isBold;
+                    font.FontHeightInPoints = height;
+                }
+                return new Dictionary<string, object> { [CellUtil.FONT] = (int)font.Index };
+            });
+        }
+
+        /// <summary>The cell at RowIndex, ColumnIndex counted from 1 at this range's top left; setting it sets its value
+        /// (empty text leaves the cell empty, as in Excel).</summary>
         public object this[object RowIndex, object ColumnIndex]
         {
             get
             {
-                int row = R1 + Convert.ToInt32(RowIndex) - 1, column = C1 + Convert.ToInt32(ColumnIndex) - 1;
+                int row = Address.FirstRow + Convert.ToInt32(RowIndex) - 1, column = Address.FirstColumn + Convert.ToInt32(ColumnIndex) - 1;
                 return new Range(Sheet, row, column, row, column);
             }
-            set { Sheet.Values[(R1 + Convert.ToInt32(RowIndex) - 1, C1 + Convert.ToInt32(ColumnIndex) - 1)] = value; }
+            set
+            {
+                ICell cell = Cell(Address.FirstRow + Convert.ToInt32(RowIndex) - 1, Address.FirstColumn + Convert.ToInt32(ColumnIndex) - 1);
+                if (value is string text)
+                    cell.SetCellValue(text.Length == 0 ? null : text);
+                else
+                    cell.SetCellValue(Convert.ToDouble(value));
+            }
         }
 
         public object Merge(object Across)
         {
-            Sheet.Merges.Add(this);
+            Sheet.AddMergedRegion(Address);
             return null;
         }
 
-        public Font Font => new Font((property, value) => Sheet.Formats.Add((this, property, value)));
+        public Font Font => new Font(this);
 
         public object HorizontalAlignment
         {
-            set { Sheet.Formats.Add((this, "text-align", (XlHAlign)Convert.ToInt32(value) == XlHAlign.xlHAlignCenter ? "center" : "left")); }
+            set
+            {
+                HorizontalAlignment align = (XlHAlign)Convert.ToInt32(value) == XlHAlign.xlHAlignCenter ? NPOI.SS.UserModel.HorizontalAlignment.Center : NPOI.SS.UserModel.HorizontalAlignment.General;
+                Format(Address, cell => new Dictionary<string, object> { [CellUtil.ALIGNMENT] = align });
+            }
         }
 
         public object WrapText
         {
-            set { Sheet.Formats.Add((this, "white-space", Convert.ToBoolean(value) ? "normal" : "nowrap")); }
+            set { Format(Address, cell => new Dictionary<string, object> { [CellUtil.WRAP_TEXT] = Convert.ToBoolean(value) }); }
         }
 
+        /// <summary>The code gives a style only to every row (Rows.Style): its font size becomes the workbook's
+        /// default font, which every cell without a font of its own shows.</summary>
         public object Style
         {
             set
             {
                 Style style = (Style)value;
-                if (style.Font.Bold != null) Font.Bold = style.Font.Bold;
-                if (style.Font.Size != null) Font.Size = style.Font.Size;
+                if (style.Font.Points != null)
+                    Sheet.Workbook.GetFontAt(0).FontHeightInPoints = style.Font.Points.Value;
             }
         }
 
@@ -210,131 +267,55 @@ namespace Microsoft.Office.Interop.Excel
         {
             set
             {
-                for (int row = R1; row <= R2; row++)
-                    Sheet.RowHeights[row] = Convert.ToDouble(value);
+                for (int row = Address.FirstRow; row <= Address.LastRow; row++)
+                    CellUtil.GetRow(row, Sheet).HeightInPoints = Convert.ToSingle(value);
             }
         }
 
-        public Range EntireColumn => new Range(Sheet, 1, C1, MaxRows, C2);
+        public Range EntireColumn => new Range(Sheet, 0, Address.FirstColumn, SpreadsheetVersion.EXCEL97.LastRowIndex, Address.LastColumn);
 
         public Borders Borders => new Borders(this);
 
-        /// <summary>Widens each column to its longest text, leaving merged cells out as Excel does.</summary>
+        /// <summary>Widens each column of the range to its longest text, leaving merged cells out as Excel does.</summary>
         public object AutoFit()
         {
-            foreach (KeyValuePair<(int Row, int Column), object> cell in Sheet.Values)
-            {
-                if (!Contains(cell.Key.Row, cell.Key.Column) || Sheet.Merges.Exists(m => m.Contains(cell.Key.Row, cell.Key.Column)))
-                    continue;
-                int width = Convert.ToString(cell.Value).Length * 7 + 10;
-                Sheet.ColumnWidths.TryGetValue(cell.Key.Column, out int old);
-                Sheet.ColumnWidths[cell.Key.Column] = Math.Max(old, width);
-            }
+            for (int column = Address.FirstColumn; column <= Address.LastColumn; column++)
+                Sheet.AutoSizeColumn(column);
             return null;
         }
     }
 
     public class Worksheet
     {
-        internal readonly Dictionary<(int Row, int Column), object> Values = new Dictionary<(int, int), object>();
-        internal readonly List<Range> Merges = new List<Range>();
-        internal readonly List<(Range Area, string Property, string Value)> Formats = new List<(Range, string, string)>();
-        internal readonly List<(Range Area, XlBordersIndex Index, string Color)> Borders = new List<(Range, XlBordersIndex, string)>();
-        internal readonly Dictionary<int, double> RowHeights = new Dictionary<int, double>();
-        internal readonly Dictionary<int, int> ColumnWidths = new Dictionary<int, int>();
+        private readonly ISheet sheet;
 
-        public string Name { get; set; }
-        public Range Rows => new Range(this, 1, 1, Range.MaxRows, Range.MaxColumns);
-        public Range Cells => new Range(this, 1, 1, Range.MaxRows, Range.MaxColumns);
+        internal Worksheet(ISheet sheet)
+        {
+            this.sheet = sheet;
+        }
 
-        /// <summary>Cell1 and Cell2 are A1-style addresses ("a1", "r3") or cells from Cells.</summary>
+        public string Name
+        {
+            set { sheet.Workbook.SetSheetName(sheet.Workbook.GetSheetIndex(sheet), value); }
+        }
+
+        public Range Rows => new Range(sheet, 0, 0, SpreadsheetVersion.EXCEL97.LastRowIndex, SpreadsheetVersion.EXCEL97.LastColumnIndex);
+        public Range Cells => Rows;
+
+        /// <summary>Cell1 and Cell2 are A1-style addresses ("a1", "r3") or cells from Cells; the range spans both.</summary>
         public Range get_Range(object Cell1, object Cell2)
         {
-            Range first = Cell(Cell1), last = Cell2 == null || Cell2 == Type.Missing ? first : Cell(Cell2);
-            return new Range(this, Math.Min(first.R1, last.R1), Math.Min(first.C1, last.C1), Math.Max(first.R2, last.R2), Math.Max(first.C2, last.C2));
+            CellRangeAddress first = Cell(Cell1), last = Cell(Cell2);
+            return new Range(sheet, Math.Min(first.FirstRow, last.FirstRow), Math.Min(first.FirstColumn, last.FirstColumn),
+                Math.Max(first.LastRow, last.LastRow), Math.Max(first.LastColumn, last.LastColumn));
         }
 
-        private Range Cell(object address)
+        private CellRangeAddress Cell(object address)
         {
             if (address is Range range)
-                return range;
-            string text = ((string)address).Trim().ToUpperInvariant();
-            int column = 0, i = 0;
-            for (; i < text.Length && char.IsLetter(text[i]); i++)
-                column = column * 26 + (text[i] - 'A' + 1);
-            if (column == 0 || i == text.Length || !int.TryParse(text.Substring(i), out int row) || row < 1)
-                throw new ArgumentException("Not a cell address: " + address);
-            return new Range(this, row, column, row, column);
-        }
-
-        /// <summary>The used area (cells, merges and borders) as one table; merged cells span.</summary>
-        internal string ToHtml()
-        {
-            int rows = 0, columns = 0;
-            foreach ((int Row, int Column) key in Values.Keys) { rows = Math.Max(rows, key.Row); columns = Math.Max(columns, key.Column); }
-            foreach (Range area in Merges) { rows = Math.Max(rows, area.R2); columns = Math.Max(columns, area.C2); }
-            foreach ((Range Area, XlBordersIndex, string) border in Borders) { rows = Math.Max(rows, border.Area.R2); columns = Math.Max(columns, border.Area.C2); }
-
-            StringBuilder html = new StringBuilder();
-            html.Append("<html><head><meta charset=\"utf-8\"><title>").Append(WebUtility.HtmlEncode(Name)).AppendLine("</title></head><body>");
-            html.AppendLine("<table style=\"border-collapse:collapse\">");
-            for (int column = 1; column <= columns; column++)
-                html.Append(ColumnWidths.TryGetValue(column, out int width) ? "<col style=\"width:" + width + "px\">" : "<col>");
-            html.AppendLine();
-            for (int row = 1; row <= rows; row++)
-            {
-                html.Append(RowHeights.TryGetValue(row, out double height) ? "<tr style=\"height:" + height + "pt\">" : "<tr>");
-                for (int column = 1; column <= columns; column++)
-                {
-                    Range merged = Merges.Find(m => m.Contains(row, column));
-                    if (merged != null && (merged.R1 != row || merged.C1 != column))
-                        continue;
-                    html.Append("<td");
-                    if (merged != null && merged.C2 > merged.C1) html.Append(" colspan=\"").Append(merged.C2 - merged.C1 + 1).Append('"');
-                    if (merged != null && merged.R2 > merged.R1) html.Append(" rowspan=\"").Append(merged.R2 - merged.R1 + 1).Append('"');
-                    html.Append(" style=\"").Append(CellStyle(row, column, merged)).Append("\">");
-                    Values.TryGetValue((row, column), out object value);
-                    html.Append(WebUtility.HtmlEncode(Convert.ToString(value))).Append("</td>");
-                }
-                html.AppendLine("</tr>");
-            }
-            html.AppendLine("</table></body></html>");
-            return html.ToString();
-        }
-
-        /// <summary>Later settings win, as in Excel; a merged cell's far edges come from its bottom-right cell.</summary>
-        private string CellStyle(int row, int column, Range merged)
-        {
-            Dictionary<string, string> css = new Dictionary<string, string> { ["white-space"] = "nowrap" };
-            foreach ((Range Area, string Property, string Value) format in Formats)
-                if (format.Area.Contains(row, column))
-                    css[format.Property] = format.Value;
-            int lastRow = merged?.R2 ?? row, lastColumn = merged?.C2 ?? column;
-            foreach ((Range Area, XlBordersIndex Index, string Color) border in Borders)
-            {
-                Range a = border.Area;
-                string line = "1px solid " + border.Color;
-                bool inside = a.Contains(row, column);
-                switch (border.Index)
-                {
-                    case XlBordersIndex.xlEdgeTop: if (inside && row == a.R1) css["border-top"] = line; break;
-                    case XlBordersIndex.xlEdgeLeft: if (inside && column == a.C1) css["border-left"] = line; break;
-                    case XlBordersIndex.xlEdgeBottom: if (a.Contains(lastRow, column) && lastRow == a.R2) css["border-bottom"] = line; break;
-                    case XlBordersIndex.xlEdgeRight: if (a.Contains(row, lastColumn) && lastColumn == a.C2) css["border-right"] = line; break;
-                    case XlBordersIndex.xlInsideHorizontal:
-                        if (inside && row > a.R1) css["border-top"] = line;
-                        if (a.Contains(lastRow, column) && lastRow < a.R2) css["border-bottom"] = line;
-                        break;
-                    case XlBordersIndex.xlInsideVertical:
-                        if (inside && column > a.C1) css["border-left"] = line;
-                        if (a.Contains(row, lastColumn) && lastColumn < a.C2) css["border-right"] = line;
-                        break;
-                }
-            }
-            StringBuilder style = new StringBuilder();
-            foreach (KeyValuePair<string, string> pair in css)
-                style.Append(pair.Key).Append(':').Append(pair.Value).Append(';');
-            return style.ToString();
+                return range.Address;
+            CellReference cell = new CellReference(((string)address).ToUpperInvariant());
+            return new CellRangeAddress(cell.Row, cell.Row, cell.Col, cell.Col);
         }
     }
 }

@@ -6,6 +6,8 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using NPOI.HSSF.UserModel;
+using NPOI.SS.UserModel;
 using TorriTia.DbObjects;
 using Xunit;
 using static TorriTia.Tests.TestHelpers;
@@ -19,6 +21,7 @@ namespace TorriTia.Tests
         static readonly DateTime Day = new DateTime(2024, 3, 15);
         static readonly string Sheet = Path.Combine(Path.GetPathRoot(Path.GetTempPath()), "TorriTia", "EmployeeReport.xls");
         static bool seeded;
+        ISheet saved;
         readonly Form host = new Form { Size = new Size(800, 640) };
         readonly ReportsPanel panel = new ReportsPanel();
 
@@ -59,14 +62,19 @@ namespace TorriTia.Tests
             return Sql("SELECT MAX(EmployeeID) FROM Employees").Rows[0][0];
         }
 
-        /// <summary>Picks the report type, lets setup fill the criteria, clicks the Excel button; the sheet's text, or the message shown.</summary>
+        /// <summary>Picks the report type, lets setup fill the criteria, clicks the Excel button; the message shown, or the
+        /// saved sheet read back as an Excel 97 workbook (kept in saved): its name, then its rows, cells apart by tabs.</summary>
         string ExcelReport(string type, Action setup = null)
         {
             Criteria<ComboBox>("cmbTypeofReport").Text = type;
             setup?.Invoke();
             File.Delete(Sheet);
             var messages = TestHelpers.Dialogs(() => Criteria<PictureBox>("pctViewExcelReport").Press());
-            return messages.Count > 0 ? string.Join("|", messages) : File.ReadAllText(Sheet);
+            if (messages.Count > 0)
+                return string.Join("|", messages);
+            using (var file = File.OpenRead(Sheet))
+                saved = new HSSFWorkbook(file).GetSheetAt(0);
+            return saved.SheetName + "\n" + string.Join("\n", Enumerable.Range(0, saved.LastRowNum + 1).Select(r => string.Join("\t", saved.GetRow(r)?.Cells ?? new List<ICell>())));
         }
 
         T Criteria<T>(string name) where T : Control => panel.Find<T>(name);
@@ -88,7 +96,7 @@ namespace TorriTia.Tests
                     Criteria<ComboBox>("cmbDepartments").Text = type.StartsWith("Department") ? "Rpt Stores" : "Select Department";
                     Criteria<DateTimePicker>("dtDatewiseDate").Value = Day;
                 });
-                Assert.Contains("<title>" + type + "</title>", sheet);
+                Assert.StartsWith(type + "\n", sheet);
                 Assert.Contains("Full Name of Worker", sheet);
                 Assert.Contains(shown + "  Reportee", sheet);
                 Assert.DoesNotContain(left + "  Reportee", sheet);
@@ -96,6 +104,10 @@ namespace TorriTia.Tests
                 if (type == "Total Renewal")
                     Assert.Contains("Old Trade", sheet);
             }
+            // The last sheet's title spans its columns in bold, and the names column is widened to its text.
+            Assert.Equal("A1:L1", saved.GetMergedRegion(0).FormatAsString());
+            Assert.True(saved.GetRow(0).GetCell(0).CellStyle.GetFont(saved.Workbook).IsBold);
+            Assert.True(saved.GetColumnWidth(1) > 8 * 256);
         }
 
         [Fact]
