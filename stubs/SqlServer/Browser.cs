@@ -9,8 +9,8 @@ using System.Threading;
 namespace SqlServerStandIn
 {
     /// <summary>
-    /// Answers CLNT_BCAST_EX (2), CLNT_UCAST_EX (3) and CLNT_UCAST_INST (4) for SQLEXPRESS with an
-    /// SVR_RESP (5) naming this machine and the TCP port.
+    /// Answers CLNT_UCAST_EX (3) and CLNT_UCAST_INST (4) for SQLEXPRESS with an SVR_RESP (5) naming
+    /// this machine and the TCP port.
     /// </summary>
     class Browser
     {
@@ -47,7 +47,7 @@ namespace SqlServerStandIn
                     byte[] q = udp.Receive(ref from);
                     if (q.Length == 0)
                         continue;
-                    bool ours = q[0] == 0x02 || q[0] == 0x03;
+                    bool ours = q[0] == 0x03;
                     if (q[0] == 0x04)
                         ours = string.Equals(Encoding.ASCII.GetString(q, 1, q.Length - 1).TrimEnd('\0'), Instance, StringComparison.OrdinalIgnoreCase);
                     if (ours)

@@ -35,9 +35,6 @@ namespace SqlServerStandIn
     {
         void Rows(ResultSet rs, bool inProc);
         void Done(bool inProc, ushort cmd, long count);
-        /// <summary>The end of a procedure run by EXEC inside a batch.</summary>
-        void ProcDone(int status);
-        void Database(string newName, string oldName);
         /// <summary>8 begin, 9 commit, 10 rollback.</summary>
         void Transaction(byte type, long id);
     }
@@ -48,12 +45,11 @@ namespace SqlServerStandIn
         public object Value;
     }
 
-    /// <summary>A batch's or a procedure's variables, its SCOPE_IDENTITY() and its RETURN value.</summary>
+    /// <summary>A batch's or a procedure's variables and its SCOPE_IDENTITY().</summary>
     class Scope
     {
         public readonly Dictionary<string, Var> Vars = new Dictionary<string, Var>(StringComparer.OrdinalIgnoreCase);
         public object Identity;
-        public int Return;
     }
 
     /// <summary>
@@ -64,13 +60,12 @@ namespace SqlServerStandIn
     /// </summary>
     class Session : IDisposable
     {
-        const ushort CmdSelect = 0xC1, CmdInsert = 0xC3, CmdDelete = 0xC4, CmdUpdate = 0xC5;
+        const ushort CmdInsert = 0xC3, CmdDelete = 0xC4, CmdUpdate = 0xC5;
         static readonly ConcurrentDictionary<string, Proc> parsed = new ConcurrentDictionary<string, Proc>();
         static long transactions;
 
         readonly Server server;
         readonly IOutput output;
-        readonly string home;
         SqliteConnection db;
         string text;
         int depth, tranCount;
@@ -80,8 +75,7 @@ namespace SqlServerStandIn
         {
             this.server = server;
             this.output = output;
-            Use(database, false);
-            home = Database;
+            Open(database);
         }
 
         public string Database { get; private set; }
@@ -99,20 +93,20 @@ namespace SqlServerStandIn
             Exec(new Stmt { Body = TSql.Parse(TSql.Lex(batch)) }, new Scope());
         }
 
-        /// <summary>Runs a procedure (or sp_executesql) with its arguments, named or by position.</summary>
-        public int Call(string name, List<KeyValuePair<string, object>> args)
+        /// <summary>Runs a procedure (or sp_executesql) with its arguments by name.</summary>
+        public void Call(string name, List<KeyValuePair<string, object>> args)
         {
             if (string.Equals(name, "sp_executesql", StringComparison.OrdinalIgnoreCase))
-                return ExecuteSql(args);
+            {
+                ExecuteSql(args);
+                return;
+            }
             Proc p = LoadProc(name) ?? throw new TSqlError(2812, "Could not find stored procedure '" + name + "'.");
             var sc = new Scope();
-            int position = 0;
             foreach (KeyValuePair<string, object> a in args)
             {
-                Param prm = a.Key == null
-                    ? (position < p.Params.Count ? p.Params[position++] : throw new TSqlError(8144, "Procedure or function " + p.Name + " has too many arguments specified."))
-                    : p.Params.Find(x => string.Equals(x.Name, a.Key, StringComparison.OrdinalIgnoreCase))
-                      ?? throw new TSqlError(8145, a.Key + " is not a parameter for procedure " + p.Name + ".");
+                Param prm = p.Params.Find(x => string.Equals(x.Name, a.Key, StringComparison.OrdinalIgnoreCase))
+                    ?? throw new TSqlError(8145, a.Key + " is not a parameter for procedure " + p.Name + ".");
                 sc.Vars[prm.Name] = new Var { Type = prm.Type, Value = Coerce(a.Value, prm.Type) };
             }
             foreach (Param prm in p.Params.Where(x => !sc.Vars.ContainsKey(x.Name)))
@@ -121,11 +115,11 @@ namespace SqlServerStandIn
                     throw new TSqlError(201, "Procedure or function '" + p.Name + "' expects parameter '" + prm.Name + "', which was not supplied.");
                 sc.Vars[prm.Name] = new Var { Type = prm.Type, Value = Coerce(Eval(prm.Default, 0, prm.Default.Count, sc), prm.Type) };
             }
-            return Run(p.Body, sc);
+            Run(p.Body, sc);
         }
 
         /// <summary>sp_executesql @stmt, @params ('@a int, @b varchar(50)'), then the values by name.</summary>
-        int ExecuteSql(List<KeyValuePair<string, object>> args)
+        void ExecuteSql(List<KeyValuePair<string, object>> args)
         {
             var sc = new Scope();
             if (args.Count == 0 || !(args[0].Value is string))
@@ -145,7 +139,7 @@ namespace SqlServerStandIn
             text = (string)args[0].Value;
             try
             {
-                return Run(TSql.Parse(TSql.Lex(text)), sc);
+                Run(TSql.Parse(TSql.Lex(text)), sc);
             }
             finally
             {
@@ -153,13 +147,12 @@ namespace SqlServerStandIn
             }
         }
 
-        int Run(List<Stmt> body, Scope sc)
+        void Run(List<Stmt> body, Scope sc)
         {
             depth++;
             try
             {
                 Exec(new Stmt { Body = body }, sc);
-                return sc.Return;
             }
             finally
             {
@@ -167,16 +160,14 @@ namespace SqlServerStandIn
             }
         }
 
-        /// <summary>A reset connection (pooled) goes back to the login's database, its transaction rolled back.</summary>
-        public void Reset(bool transaction)
+        /// <summary>A reset connection (pooled) has its transaction rolled back.</summary>
+        public void Reset()
         {
-            if (transaction && tranCount > 0)
+            if (tranCount > 0)
             {
                 NonQuery("ROLLBACK", null);
                 tranCount = 0;
             }
-            if (!string.Equals(Database, home, StringComparison.OrdinalIgnoreCase))
-                Use(home, false);
         }
 
         #endregion Requests
@@ -215,17 +206,15 @@ namespace SqlServerStandIn
 
         #region Statements
 
-        /// <summary>Runs one statement; false once RETURN is reached.</summary>
-        bool Exec(Stmt s, Scope sc)
+        void Exec(Stmt s, Scope sc)
         {
             try
             {
                 if (s.Body != null)
-                    return s.Body.All(b => Exec(b, sc));
-                if (s.Then == null)
-                    return Simple(s.T, sc);
-                Stmt branch = Convert.ToInt64(Eval(s.T, 0, s.T.Count, sc, "CASE WHEN ", " THEN 1 ELSE 0 END")) == 1 ? s.Then : s.Else;
-                return branch == null || Exec(branch, sc);
+                    foreach (Stmt b in s.Body)
+                        Exec(b, sc);
+                else
+                    Simple(s.T, sc);
             }
             catch (SqliteException e)
             {
@@ -233,64 +222,19 @@ namespace SqlServerStandIn
             }
         }
 
-        bool Simple(List<Tok> t, Scope sc)
+        void Simple(List<Tok> t, Scope sc)
         {
             switch (t[0].S.ToUpperInvariant())
             {
-                case "SELECT": Select(t, sc); break;
+                case "SELECT": output.Rows(Query(t, sc), depth > 0); break;
                 case "INSERT": Dml(t, sc, CmdInsert); break;
                 case "UPDATE": Dml(t, sc, CmdUpdate); break;
                 case "DELETE": Dml(t, sc, CmdDelete); break;
-                case "SET": Set(t, sc); break;
-                case "DECLARE": Declare(t, sc); break;
-                case "RETURN":
-                    sc.Return = t.Count > 1 ? Convert.ToInt32(Eval(t, 1, t.Count, sc) ?? 0) : 0;
-                    return false;
-                case "EXEC": case "EXECUTE": ExecProc(t, sc); break;
-                case "BEGIN": Begin(); break;
-                case "COMMIT": Commit(); break;
-                case "ROLLBACK": Rollback(); break;
-                case "USE":
-                    Use(t.Count > 1 ? t[1].S : throw TSql.Syntax("USE"), true);
-                    break;
-                case "CREATE": case "DROP": Ddl(t, sc); break;
+                case "SET": break;   // SET NOCOUNT and the other options change nothing here
+                case "CREATE": Create(t); break;
                 case "BACKUP": case "RESTORE": BackupRestore(t, sc); break;
                 default: throw new TSqlError(156, "Incorrect syntax near the keyword '" + t[0].S + "'.", 15);
             }
-            return true;
-        }
-
-        void Select(List<Tok> t, Scope sc)
-        {
-            int j = 1;
-            while (j < t.Count && (t[j].Is("DISTINCT") || t[j].Is("ALL")))
-                j++;
-            if (j + 1 < t.Count && t[j].K == K.Var && t[j + 1].Op("="))
-            {
-                // SELECT @a = expr, @b = expr [FROM ...]: every row is assigned, the last one stays.
-                int from = j;
-                for (int d = 0; from < t.Count && !(d == 0 && t[from].Is("FROM")); from++)
-                    d += t[from].Op("(") ? 1 : t[from].Op(")") ? -1 : 0;
-                var targets = new List<Var>();
-                var q = t.Take(j).ToList();
-                foreach (List<Tok> item in TSql.Split(t, j, from))
-                {
-                    if (item.Count < 3 || item[0].K != K.Var || !item[1].Op("="))
-                        throw new TSqlError(141, "A SELECT statement that assigns a value to a variable must not be combined with data-retrieval operations.", 15);
-                    targets.Add(Lookup(sc, item[0].S));
-                    q.AddRange(item.Skip(2));
-                    q.Add(new Tok { K = K.Op, S = "," });
-                }
-                q.RemoveAt(q.Count - 1);
-                q.AddRange(t.Skip(from));
-                ResultSet rs = Query(q, sc);
-                foreach (object[] row in rs.Rows)
-                    for (int c = 0; c < targets.Count; c++)
-                        targets[c].Value = Coerce(row[c], targets[c].Type);
-                output.Done(depth > 0, CmdSelect, rs.Rows.Count);
-                return;
-            }
-            output.Rows(Query(t, sc), depth > 0);
         }
 
         void Dml(List<Tok> t, Scope sc, ushort cmd)
@@ -302,80 +246,17 @@ namespace SqlServerStandIn
             output.Done(depth > 0, cmd, n);
         }
 
-        /// <summary>SET @v = expr; the SET options (NOCOUNT and the rest) change nothing here.</summary>
-        void Set(List<Tok> t, Scope sc)
-        {
-            if (t.Count < 2 || t[1].K != K.Var)
-                return;
-            Var v = Lookup(sc, t[1].S);
-            if (t.Count < 4 || !t[2].Op("="))
-                throw TSql.Syntax(t[1].S);
-            v.Value = Coerce(Eval(t, 3, t.Count, sc), v.Type);
-        }
-
-        /// <summary>DECLARE @a int [= expr], @b varchar(20) ...</summary>
-        void Declare(List<Tok> t, Scope sc)
-        {
-            foreach (List<Tok> d in TSql.Split(t, 1, t.Count))
-            {
-                if (d.Count < 2 || d[0].K != K.Var)
-                    throw TSql.Syntax(d.Count > 0 ? d[0].S : "DECLARE");
-                int i = d[1].Is("AS") ? 2 : 1;
-                string type = TSql.TypeName(d, ref i);
-                if (TSql.BaseType(type) == "table" || TSql.BaseType(type) == "cursor")
-                    throw new TSqlError(50000, "DECLARE of a " + type + " variable is not supported.");
-                var v = new Var { Type = type };
-                if (i < d.Count && d[i].Op("="))
-                    v.Value = Coerce(Eval(d, i + 1, d.Count, sc), type);
-                sc.Vars[d[0].S] = v;
-            }
-        }
-
-        /// <summary>EXEC [@r =] name [@p =] value, ...</summary>
-        void ExecProc(List<Tok> t, Scope sc)
-        {
-            int i = 1;
-            Var result = null;
-            if (t.Count > 3 && t[1].K == K.Var && t[2].Op("="))
-            {
-                result = Lookup(sc, t[1].S);
-                i = 3;
-            }
-            string name = TSql.Name(t, ref i);
-            var args = new List<KeyValuePair<string, object>>();
-            if (i < t.Count)
-                foreach (List<Tok> a in TSql.Split(t, i, t.Count))
-                {
-                    int end = a.Count > 0 && (a[a.Count - 1].Is("OUTPUT") || a[a.Count - 1].Is("OUT")) ? a.Count - 1 : a.Count;
-                    bool named = a.Count > 2 && a[0].K == K.Var && a[1].Op("=");
-                    args.Add(new KeyValuePair<string, object>(named ? a[0].S : null, Eval(a, named ? 2 : 0, end, sc)));
-                }
-            int status = Call(name, args);
-            if (result != null)
-                result.Value = (long)status;
-            if (depth == 0)   // a procedure called from a procedure ends without tokens of its own
-                output.ProcDone(status);
-        }
-
-        void Ddl(List<Tok> t, Scope sc)
+        void Create(List<Tok> t)
         {
             string what = t.Count > 1 ? t[1].S.ToUpperInvariant() : "";
             if (what == "PROC" || what == "PROCEDURE")
-            {
-                if (t[0].Is("DROP"))
-                    DropProc(t);
-                else
-                    CreateProc(t);
-            }
-            else if (t[0].Is("CREATE") && what == "DATABASE")
+                CreateProc(t);
+            else if (what == "DATABASE")
                 CreateDatabase(t.Count > 2 ? t[2].S : throw TSql.Syntax("DATABASE"));
-            else if (t[0].Is("CREATE") && what == "TABLE")
+            else if (what == "TABLE")
                 NonQuery(TSql.CreateTable(t, SysDatabases), null);
             else
-            {
-                var vars = new HashSet<string>();
-                NonQuery(Translate(t, 0, t.Count, vars), Bind(vars, sc));
-            }
+                throw TSql.Syntax(t.Count > 1 ? t[1].S : "CREATE");
         }
 
         #endregion Statements
@@ -392,21 +273,6 @@ namespace SqlServerStandIn
             NonQuery("INSERT INTO __procs (name, body) VALUES (@name, @body)", name);
         }
 
-        /// <summary>DROP PROC[EDURE] [IF EXISTS] name [, name]</summary>
-        void DropProc(List<Tok> t)
-        {
-            bool ifExists = t.Count > 3 && t[2].Is("IF") && t[3].Is("EXISTS");
-            foreach (List<Tok> n in TSql.Split(t, ifExists ? 4 : 2, t.Count))
-            {
-                int i = 0;
-                string name = TSql.Name(n, ref i);
-                if (LoadProc(name) != null)
-                    NonQuery("DELETE FROM __procs WHERE name = @name", new Dictionary<string, object> { { "@name", name } });
-                else if (!ifExists)
-                    throw new TSqlError(3701, "Cannot drop the procedure '" + name + "', because it does not exist or you do not have permission.", 11);
-            }
-        }
-
         Proc LoadProc(string name)
         {
             if (!(Scalar("SELECT count(*) FROM sqlite_master WHERE name = '__procs'", null) is long n && n > 0))
@@ -419,23 +285,15 @@ namespace SqlServerStandIn
 
         #region Databases
 
-        void Use(string name, bool notify)
+        /// <summary>Opens the login's database.</summary>
+        void Open(string name)
         {
             string path = null, canonical = name.ToLowerInvariant();
             if (!Server.IsSystem(name) && (path = server.FindDatabase(name, out canonical)) == null)
                 throw new TSqlError(911, "Database '" + name + "' does not exist. Make sure that the name is entered correctly.");
-            if (tranCount > 0)
-                throw new TSqlError(50000, "USE is not allowed inside a transaction here.");
-            var c = new SqliteConnection("Data Source=" + (path ?? ":memory:"));
-            c.Open();
-            using (var cmd = new SqliteCommand("PRAGMA foreign_keys = ON", c))
-                cmd.ExecuteNonQuery();
-            db?.Dispose();
-            db = c;
-            string old = Database;
+            db = new SqliteConnection("Data Source=" + (path ?? ":memory:"));
+            db.Open();
             Database = canonical;
-            if (notify)
-                output.Database(canonical, old);
         }
 
         void CreateDatabase(string name)
@@ -499,13 +357,13 @@ namespace SqlServerStandIn
             return TSql.Translate(t, a, b, vars, SysDatabases);
         }
 
-        /// <summary>The value of an expression (or condition, with its prefix and suffix).</summary>
-        object Eval(List<Tok> t, int a, int b, Scope sc, string prefix = "", string suffix = "")
+        /// <summary>The value of an expression.</summary>
+        object Eval(List<Tok> t, int a, int b, Scope sc)
         {
             if (a >= b)
                 throw TSql.Syntax(t.Count > 0 ? t[t.Count - 1].S : "");
             var vars = new HashSet<string>();
-            return Scalar("SELECT " + prefix + Translate(t, a, b, vars) + suffix, Bind(vars, sc));
+            return Scalar("SELECT " + Translate(t, a, b, vars), Bind(vars, sc));
         }
 
         ResultSet Query(List<Tok> t, Scope sc)
@@ -589,8 +447,6 @@ namespace SqlServerStandIn
                 return new TSqlError(2627, "Violation of PRIMARY KEY or UNIQUE KEY constraint. Cannot insert duplicate key (" + m + ").", 14);
             if (m.Contains("NOT NULL constraint failed"))
                 return new TSqlError(515, "Cannot insert the value NULL into a column that does not allow nulls (" + m + ").");
-            if (m.Contains("FOREIGN KEY constraint failed"))
-                return new TSqlError(547, "The statement conflicted with a FOREIGN KEY constraint (" + m + ").");
             return new TSqlError(m.Contains("syntax error") ? 102 : 50000, m, 15);
         }
 
@@ -614,7 +470,7 @@ namespace SqlServerStandIn
                         return v is bool b ? (b ? 1L : 0L) : v is string s ? long.Parse(s.Trim(), CultureInfo.InvariantCulture) : Convert.ToInt64(v);
                     case "bit":
                         return v is bool f ? (f ? 1L : 0L) : v is string s2 && bool.TryParse(s2, out bool p) ? (p ? 1L : 0L) : Convert.ToInt64(v) != 0 ? 1L : 0L;
-                    case "float": case "real": case "decimal": case "numeric": case "money": case "smallmoney":
+                    case "float": case "real":
                         return Convert.ToDouble(v, CultureInfo.InvariantCulture);
                     case "datetime": case "smalldatetime": case "date": case "datetime2":
                         DateTime d = Functions.Date(v) ?? throw new FormatException();
@@ -624,7 +480,7 @@ namespace SqlServerStandIn
                     case "char": case "varchar": case "nchar": case "nvarchar": case "text": case "ntext":
                         return v is DateTime t ? Functions.Format(t) : v is bool g ? (g ? "1" : "0") : v is byte[] ? Encoding.UTF8.GetString((byte[])v) : Convert.ToString(v, CultureInfo.InvariantCulture);
                     default:
-                        return v is bool h ? (h ? 1L : 0L) : v is DateTime u ? Functions.Format(u) : v is decimal m ? (double)m : v is int i ? (long)i : v;
+                        return v is bool h ? (h ? 1L : 0L) : v is DateTime u ? Functions.Format(u) : v is int i ? (long)i : v;
                 }
             }
             catch (Exception e) when (e is FormatException || e is InvalidCastException || e is OverflowException)

@@ -53,8 +53,8 @@ namespace SqlServerStandIn
                     byte[] msg = ReadMessage(out byte type, out byte status);
                     if (msg == null)
                         return;
-                    if (session != null && (status & 0x18) != 0)
-                        session.Reset((status & 0x08) != 0);   // RESETCONNECTION / ...SKIPTRAN of a pooled connection
+                    if (session != null && (status & 0x08) != 0)
+                        session.Reset();   // RESETCONNECTION of a pooled connection
                     switch (type)
                     {
                         case 0x12: PreLogin(); break;
@@ -273,15 +273,15 @@ namespace SqlServerStandIn
                     byte status = r.U8();
                     object value = ReadValue(r);
                     if ((status & 0x02) == 0)   // fDefaultValue: leave it to the procedure's default
-                        args.Add(new KeyValuePair<string, object>(pname.Length == 0 ? null : pname, value));
+                        args.Add(new KeyValuePair<string, object>(pname, value));
                 }
                 bool more = r.Pos < r.Data.Length;
                 if (more)
                     r.Pos++;
-                int ret = session.Call(name, args);
+                session.Call(name, args);
                 FlushDone();
-                Token(0x79);
-                w.Write(ret);
+                Token(0x79);   // RETURNSTATUS 0
+                w.Write(0);
                 WriteDone(DONEPROC, (ushort)(more ? MORE : 0), 0, 0);
             }
         }
@@ -385,19 +385,6 @@ namespace SqlServerStandIn
             doneCount = Math.Max(0, count);
         }
 
-        public void ProcDone(int status)
-        {
-            Token(0x79);
-            w.Write(status);
-            Done(false, 0xE0, -1);
-            doneToken = DONEPROC;
-        }
-
-        public void Database(string newName, string oldName)
-        {
-            EnvString(1, newName, oldName);
-        }
-
         public void Transaction(byte type, long id)
         {
             byte[] d = BitConverter.GetBytes(id), none = new byte[0];
@@ -487,11 +474,10 @@ namespace SqlServerStandIn
     /// </summary>
     class Column
     {
-        enum T { Int, BigInt, Bit, Float, Money, Decimal, DateTime, NVarChar, NVarMax, VarBinMax }
+        enum T { Int, BigInt, Bit, Float, DateTime, NVarChar, NVarMax, VarBinMax }
         static readonly DateTime Epoch = new DateTime(1900, 1, 1);
         public string Name;
         T type;
-        byte scale;
         object[] values;
 
         public bool Collated => type == T.NVarChar || type == T.NVarMax;
@@ -509,17 +495,12 @@ namespace SqlServerStandIn
                 case "bigint": col.type = T.BigInt; break;
                 case "bit": col.type = T.Bit; break;
                 case "float": case "real": case "double": col.type = T.Float; break;
-                case "money": case "smallmoney": col.type = T.Money; break;
-                case "decimal": case "numeric":
-                    col.type = T.Decimal;
-                    col.scale = (byte)(decl.Contains(",") && int.TryParse(decl.Split(',', ')')[1], out int s) ? s : 0);
-                    break;
                 case "datetime": case "smalldatetime": case "date": case "datetime2": col.type = T.DateTime; break;
                 case "char": case "varchar": case "nchar": case "nvarchar": col.type = size > 4000 ? T.NVarMax : T.NVarChar; break;
                 case "text": case "ntext": col.type = T.NVarMax; break;
                 case "image": case "varbinary": case "binary": case "blob": col.type = T.VarBinMax; break;
-                default:   // computed: by the value; text goes as datetime when it reads as one (GETDATE(), DATEADD)
-                    col.type = first is long || first is int ? T.Int : first is double ? T.Float : first is decimal ? T.Money
+                default:   // computed: by the value; text goes as datetime when it reads as one (GETDATE(), CONVERT(date, d))
+                    col.type = first is long || first is int ? T.Int : first is double ? T.Float
                         : first is bool ? T.Bit : first is DateTime || first is string ? T.DateTime : first is byte[] ? T.VarBinMax : T.Int;
                     break;
             }
@@ -555,7 +536,6 @@ namespace SqlServerStandIn
                     case T.BigInt: return System.Convert.ToInt64(v);
                     case T.Bit: return v is bool ? v : System.Convert.ToInt64(v) != 0;
                     case T.Float: return System.Convert.ToDouble(v);
-                    case T.Money: case T.Decimal: return System.Convert.ToDecimal(v);
                     case T.DateTime:
                         if (v is DateTime)
                             return v;
@@ -583,8 +563,6 @@ namespace SqlServerStandIn
                 case T.BigInt: w.Write(new byte[] { 0x26, 8 }); break;
                 case T.Bit: w.Write(new byte[] { 0x68, 1 }); break;
                 case T.Float: w.Write(new byte[] { 0x6D, 8 }); break;
-                case T.Money: w.Write(new byte[] { 0x6E, 8 }); break;
-                case T.Decimal: w.Write(new byte[] { 0x6A, 17, 38, scale }); break;
                 case T.DateTime: w.Write(new byte[] { 0x6F, 8 }); break;
                 case T.NVarChar: w.Write((byte)0xE7); w.Write((ushort)8000); break;
                 case T.NVarMax: w.Write((byte)0xE7); w.Write((ushort)0xFFFF); break;
@@ -612,18 +590,6 @@ namespace SqlServerStandIn
                 case T.BigInt: w.Write((byte)8); w.Write((long)v); break;
                 case T.Bit: w.Write((byte)1); w.Write((bool)v ? (byte)1 : (byte)0); break;
                 case T.Float: w.Write((byte)8); w.Write((double)v); break;
-                case T.Money:
-                    long m = (long)Math.Round((decimal)v * 10000m);
-                    w.Write((byte)8); w.Write((int)(m >> 32)); w.Write((uint)m);
-                    break;
-                case T.Decimal:
-                    decimal d = Math.Round((decimal)v, scale);
-                    for (int i = 0; i < scale; i++)
-                        d *= 10;
-                    int[] bits = decimal.GetBits(decimal.Truncate(Math.Abs(d)));
-                    w.Write((byte)17); w.Write((byte)(d < 0 ? 0 : 1));
-                    w.Write(bits[0]); w.Write(bits[1]); w.Write(bits[2]); w.Write(0);
-                    break;
                 case T.DateTime:
                     var t = (DateTime)v;
                     w.Write((byte)8);
