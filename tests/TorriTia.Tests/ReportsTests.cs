@@ -3,8 +3,10 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
+using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
@@ -161,6 +163,16 @@ namespace TorriTia.Tests
                 Criteria<ComboBox>("cmbYTOYFromYear").Text = "2024";
                 Criteria<ComboBox>("cmbYTOYToYear").Text = "2025";
             }));
+            // Its print picture prints the rows shown, on one page here.
+            TestHelpers.Dialogs(() => Criteria<PictureBox>("pctViewReport").Press(), report =>
+            {
+                var document = (PrintDocument)report.GetType().GetField("printDocument", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(report);
+                var preview = new PreviewPrintController();
+                document.PrintController = preview;
+                report.Find<PictureBox>("pctPrint").Press();
+                Assert.Single(preview.GetPreviewPageInfo());
+                report.Close();
+            });
         }
     }
 }

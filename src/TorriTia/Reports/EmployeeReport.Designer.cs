@@ -203,7 +203,6 @@ namespace TorriTia.Reports
             this.pctPrint.Size = new System.Drawing.Size(78, 28);
             this.pctPrint.TabIndex = 1;
             this.pctPrint.TabStop = false;
-            this.pctPrint.Click += new System.EventHandler(this.pctPrint_Click);
             // 
             // printDocument
             // 

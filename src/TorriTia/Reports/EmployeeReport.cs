@@ -1,4 +1,3 @@
-using System;
 using System.Data;
 using System.Windows.Forms;
 
@@ -10,8 +9,6 @@ namespace TorriTia.Reports
     /// </summary>
     public partial class EmployeeReport : Form
     {
-        private readonly ReportPrint Printer;
-
         public EmployeeReport(DataView dvEmployees, string Field, string TypeOfReport)
         {
             InitializeComponent();
@@ -21,17 +18,8 @@ namespace TorriTia.Reports
             // view's Sort and RowFilter decide the rows and their order.
             dgvReport.AutoGenerateColumns = false;
             dgvReport.DataSource = dvEmployees;
-            Printer = new ReportPrint(printDocument, lblTitle, dgvReport);
+            new ReportPrint(pctPrint, printDocument, lblTitle, dgvReport);
             lblRecords.Text = dvEmployees.Count + " record(s)";
         }
-
-        #region Printing
-
-        private void pctPrint_Click(object sender, EventArgs e)
-        {
-            Printer.Print();
-        }
-
-        #endregion
     }
 }

@@ -7,32 +7,28 @@ namespace TorriTia.Reports
 {
     /// <summary>
     /// Printing shared by the report windows: the title, then the grid's visible columns and rows
-    /// as the grid shows them (same order, same formatting). Each window makes one for its print
-    /// document and calls Print from its print picture.
+    /// as the grid shows them (same order, same formatting). Each window makes one with its print
+    /// picture, print document, title and grid.
     /// </summary>
     class ReportPrint
     {
-        private readonly PrintDocument Document;
         private int nextPrintRow;
 
-        public ReportPrint(PrintDocument Document, Label Title, DataGridView Grid)
+        public ReportPrint(PictureBox Print, PrintDocument Document, Label Title, DataGridView Grid)
         {
-            this.Document = Document;
+            Print.Click += delegate
+            {
+                try
+                {
+                    Document.Print();
+                }
+                catch (InvalidPrinterException ex)
+                {
+                    MessageBox.Show(ex.Message, "Print", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                }
+            };
             Document.BeginPrint += delegate { nextPrintRow = 0; };
             Document.PrintPage += (sender, e) => nextPrintRow = PrintPage(e, Title.Text, Grid, nextPrintRow);
-        }
-
-        /// <summary>Prints to the default printer; without one the reason is shown.</summary>
-        public void Print()
-        {
-            try
-            {
-                Document.Print();
-            }
-            catch (InvalidPrinterException ex)
-            {
-                MessageBox.Show(ex.Message, "Print", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-            }
         }
 
         /// <summary>

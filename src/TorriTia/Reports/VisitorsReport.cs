@@ -1,4 +1,3 @@
-using System;
 using System.Data;
 using System.Windows.Forms;
 
@@ -10,8 +9,6 @@ namespace TorriTia.Reports
     /// </summary>
     public partial class VisitorsReport : Form
     {
-        private readonly ReportPrint Printer;
-
         public VisitorsReport(DataView dvVisitors)
         {
             InitializeComponent();
@@ -19,17 +16,8 @@ namespace TorriTia.Reports
             // view's Sort and RowFilter decide the rows and their order.
             dgvReport.AutoGenerateColumns = false;
             dgvReport.DataSource = dvVisitors;
-            Printer = new ReportPrint(printDocument, lblTitle, dgvReport);
+            new ReportPrint(pctPrint, printDocument, lblTitle, dgvReport);
             lblRecords.Text = dvVisitors.Count + " record(s)";
         }
-
-        #region Printing
-
-        private void pctPrint_Click(object sender, EventArgs e)
-        {
-            Printer.Print();
-        }
-
-        #endregion
     }
 }
