@@ -289,7 +289,7 @@ namespace TorriTia
 
         #endregion
 
-        protected System.Windows.Forms.Panel pnlPass;
+        private System.Windows.Forms.Panel pnlPass;
         private System.Windows.Forms.Label lblCompanyName;
         private System.Windows.Forms.Label lblTitle;
         private System.Windows.Forms.PictureBox pctPhoto;
@@ -305,8 +305,8 @@ namespace TorriTia
         private System.Windows.Forms.Label lblTrade;
         private System.Windows.Forms.Label label6;
         private System.Windows.Forms.Label lblValidity;
-        protected System.Windows.Forms.Button btnPrint;
-        protected System.Windows.Forms.Button btnClose;
+        private System.Windows.Forms.Button btnPrint;
+        private System.Windows.Forms.Button btnClose;
         private System.Drawing.Printing.PrintDocument printDocument1;
         private System.Windows.Forms.PrintPreviewDialog printPreviewDialog1;
     }

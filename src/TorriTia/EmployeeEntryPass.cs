@@ -12,7 +12,7 @@ namespace TorriTia
     /// <summary>
     /// The worker's entry pass: photo, name, contractor, department, trade and validity on a card
     /// titled with the heading of the contractor's category, printed through a print preview.
-    /// EmployeeEntryPass_Medical adds its own details to this card.
+    /// EmployeeEntryPass_Medical fills and prints its longer card through this form's methods.
     /// </summary>
     public partial class EmployeeEntryPass : Form
     {
@@ -26,28 +26,33 @@ namespace TorriTia
 
         private void EmployeeEntryPass_Load(object sender, EventArgs e)
         {
-            lblCompanyName.Text = ConfigurationManager.AppSettings["CompanyName"];
-            BLL.Employee objEmployee = new BLL.Employee();
-            DataTable dt = objEmployee.getEmployeeByEmployeeID(EmployeeID);
-            if (dt.Rows.Count > 0)
-            {
-                ShowEmployee(dt.Rows[0]);
-            }
+            ShowEmployee(pnlPass, EmployeeID);
         }
 
         /// <summary>
-        /// Fills the card from the worker's record; EmployeeEntryPass_Medical adds its own details.
+        /// Fills a worker's card, this form's or EmployeeEntryPass_Medical's, from the worker's
+        /// record and returns that record, or null when there is none; the medical pass adds its
+        /// own details from it.
         /// </summary>
-        protected virtual void ShowEmployee(DataRow dr)
+        internal static DataRow ShowEmployee(Panel Card, int EmployeeID)
         {
-            lblSRNo.Text = EmployeeID.ToString();
-            lblName.Text = Convert.ToString(dr["FirstName"]) + " " + Convert.ToString(dr["MiddleName"]) + " " + Convert.ToString(dr["LastName"]);
-            lblContractor.Text = Convert.ToString(dr["Company"]);
-            lblDepartment.Text = Convert.ToString(dr["Department"]);
-            lblTrade.Text = Convert.ToString(dr["Trade"]);
-            lblValidity.Text = Convert.ToDateTime(dr["IssueDate"]).ToString("dd/MM/yyyy") + " to " + Convert.ToDateTime(dr["ValideUpto"]).ToString("dd/MM/yyyy");
-            pctPhoto.Image = Common.ConvertByteArrayTOImage(dr["Photo"] as byte[]);
-            ShowCategoryTitle(Convert.ToInt32(dr["ContractorID"]));
+            Card.Controls["lblCompanyName"].Text = ConfigurationManager.AppSettings["CompanyName"];
+            BLL.Employee objEmployee = new BLL.Employee();
+            DataTable dt = objEmployee.getEmployeeByEmployeeID(EmployeeID);
+            if (dt.Rows.Count == 0)
+            {
+                return null;
+            }
+            DataRow dr = dt.Rows[0];
+            Card.Controls["lblSRNo"].Text = EmployeeID.ToString();
+            Card.Controls["lblName"].Text = Convert.ToString(dr["FirstName"]) + " " + Convert.ToString(dr["MiddleName"]) + " " + Convert.ToString(dr["LastName"]);
+            Card.Controls["lblContractor"].Text = Convert.ToString(dr["Company"]);
+            Card.Controls["lblDepartment"].Text = Convert.ToString(dr["Department"]);
+            Card.Controls["lblTrade"].Text = Convert.ToString(dr["Trade"]);
+            Card.Controls["lblValidity"].Text = Convert.ToDateTime(dr["IssueDate"]).ToString("dd/MM/yyyy") + " to " + Convert.ToDateTime(dr["ValideUpto"]).ToString("dd/MM/yyyy");
+            ((PictureBox)Card.Controls["pctPhoto"]).Image = Common.ConvertByteArrayTOImage(dr["Photo"] as byte[]);
+            ShowCategoryTitle((Label)Card.Controls["lblTitle"], Convert.ToInt32(dr["ContractorID"]));
+            return dr;
         }
 
         /// <summary>
@@ -55,7 +60,7 @@ namespace TorriTia
         /// heading or colour the category leaves empty keeps the designed one ("ENTRY PASS", dark
         /// red on the card's white).
         /// </summary>
-        private void ShowCategoryTitle(int ContractorID)
+        private static void ShowCategoryTitle(Label lblTitle, int ContractorID)
         {
             Contractors objCont = new Contractors();
             objCont.ContractorID = ContractorID;
