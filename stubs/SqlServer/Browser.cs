@@ -10,7 +10,7 @@ namespace SqlServerStandIn
 {
     /// <summary>
     /// Answers CLNT_UCAST_EX (3) and CLNT_UCAST_INST (4) for SQLEXPRESS with an SVR_RESP (5) naming
-    /// this machine and the TCP port.
+    /// this machine and the TCP port; it listens on the UDP port on all of this machine's addresses.
     /// </summary>
     class Browser
     {
@@ -28,7 +28,7 @@ namespace SqlServerStandIn
             answer[1] = (byte)ascii.Length;
             answer[2] = (byte)(ascii.Length >> 8);
             ascii.CopyTo(answer, 3);
-            udp = new UdpClient(new IPEndPoint(IPAddress.Loopback, port));
+            udp = new UdpClient(new IPEndPoint(IPAddress.Any, port));
             new Thread(Serve) { IsBackground = true, Name = "sql-browser" }.Start();
         }
 

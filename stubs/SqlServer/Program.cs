@@ -11,8 +11,8 @@ using System.Threading;
 namespace SqlServerStandIn
 {
     /// <summary>
-    /// A TDS listener on 127.0.0.1 that keeps each database as &lt;dataFolder&gt;/&lt;name&gt;.sqlite and
-    /// accepts one SQL login; optionally the SQL Server Browser on UDP for the SQLEXPRESS instance.
+    /// A TDS listener on all of this machine's addresses that keeps each database as
+    /// &lt;dataFolder&gt;/&lt;name&gt;.sqlite and accepts one SQL login; optionally the SQL Server Browser on UDP for the SQLEXPRESS instance.
     /// </summary>
     public class Server
     {
@@ -38,10 +38,10 @@ namespace SqlServerStandIn
         /// <summary>The TCP port listened on, known after Start (also when started on port 0).</summary>
         public int Port { get; private set; }
 
-        /// <summary>Listens on 127.0.0.1:port (0 = a free port); browserPort -1 means no Browser.</summary>
+        /// <summary>Listens on the port on all of this machine's addresses (0 = a free port); browserPort -1 means no Browser.</summary>
         public void Start(int port, int browserPort)
         {
-            listener = new TcpListener(IPAddress.Loopback, port);
+            listener = new TcpListener(IPAddress.Any, port);
             listener.Start();
             Port = ((IPEndPoint)listener.LocalEndpoint).Port;
             if (browserPort >= 0)
@@ -131,7 +131,7 @@ namespace SqlServerStandIn
             }
             var server = new Server(data, login, password);
             server.Start(port, browserPort);
-            Console.WriteLine("SQL Server stand-in on 127.0.0.1:{0}, browser {1}, data {2}", server.Port, browserPort, server.DataFolder);
+            Console.WriteLine("SQL Server stand-in on all addresses, port {0}, browser {1}, data {2}", server.Port, browserPort, server.DataFolder);
             Thread.Sleep(Timeout.Infinite);
             return 0;
         }

@@ -32,7 +32,7 @@ namespace TorriTia.Tests
             string restoreConfig = Path.Combine(Common.GetCurrentPath(), "BackUpRestore.exe.config");
             string restoreText = File.ReadAllText(restoreConfig);
             string connection = BOBase.ConnectionString;
-            string server = @"localhost\SQLEXPRESS";
+            string server = Environment.MachineName + @"\SQLEXPRESS";
             try
             {
                 using (var wizard = new ServerInfo())
@@ -40,9 +40,7 @@ namespace TorriTia.Tests
                     wizard.Show();
                     wizard.Find<ComboBox>("cboServerlist").Text = "";
                     wizard.Find<Button>("btngetserverList").PerformClick();
-                    Assert.Equal(Environment.MachineName + @"\SQLEXPRESS", wizard.Find<ComboBox>("cboServerlist").Text);
-                    // Mono resolves this machine's own name to its network address, where the stand-in does not listen.
-                    wizard.Find<ComboBox>("cboServerlist").Text = server;
+                    Assert.Equal(server, wizard.Find<ComboBox>("cboServerlist").Text);
                     wizard.Find<TextBox>("txtUsername").Text = DatabaseFixture.Login;
                     wizard.Find<TextBox>("txtPassword").Text = DatabaseFixture.Password;
                     wizard.Find<TextBox>("txtDatabaseName").Text = "Wizard";
