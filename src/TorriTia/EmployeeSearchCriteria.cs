@@ -29,6 +29,7 @@ namespace TorriTia
             DataView dvEmployees = GenerateDataset();
             EmployeeReport rptEmployees = new EmployeeReport(dvEmployees, cmbField.Text, cmbTypeofReport.Text);
             rptEmployees.ShowDialog();
+            rptEmployees.Dispose();
         }
 
         /// <summary>
@@ -360,6 +361,8 @@ namespace TorriTia
                             intCatID = Convert.ToInt32(DVContractors[cont]["CategoryID"]);
                             // CategoryID is an integer and goes into the expression unquoted.
                             DataRow[] DRs = ds1.Tables["Employees"].Select("Company='" + strCompany.Replace("'", "''") + "' AND CategoryID=" + intCatID);
+
+                            int j = 1;
                             if (DRs.Length > 0)
                             {
                                 i++;
@@ -377,7 +380,7 @@ namespace TorriTia
                                 {
                                     i++;
 
-                                    xlWorkSheet.Cells[i, 1] = Convert.ToString(dr["EmployeeID"]);
+                                    xlWorkSheet.Cells[i, 1] = j++;
                                     xlWorkSheet.Cells[i, 2] = Convert.ToString(dr["FirstName"]) + " " + Convert.ToString(dr["MiddleName"]) + " " + Convert.ToString(dr["LastName"]);
                                     xlWorkSheet.Cells[i, 3] = Convert.ToString(dr["GenderVar"]);
                                     if (dr["DOB"] != DBNull.Value)

@@ -109,21 +109,23 @@ namespace TorriTia
                     cnBilder.DataSource = cboServerlist.Text;
                     cnBilder.Password = txtPassword.Text;
                     cnBilder.UserID = txtUsername.Text;
-                    System.Data.SqlClient.SqlConnection cnn = new System.Data.SqlClient.SqlConnection(cnBilder.ConnectionString);
-                    cnn.Open();
-                    // A round trip confirms the login can execute a statement, not only open a
-                    // connection.
-                    System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand("select getdate()", cnn);
-                    cmd.ExecuteScalar();
-                    if (cnn.State == System.Data.ConnectionState.Open)
+                    using (System.Data.SqlClient.SqlConnection cnn = new System.Data.SqlClient.SqlConnection(cnBilder.ConnectionString))
                     {
-                        this.richTextBox1.Text = "Connection Sucess";
-                        this.connectionstring = cnBilder.ConnectionString;
-                        this.Tag = cnBilder.ConnectionString;
-                        this.panel1.Enabled = true;
-                        return;
+                        cnn.Open();
+                        // A round trip confirms the login can execute a statement, not only open a
+                        // connection.
+                        System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand("select getdate()", cnn);
+                        cmd.ExecuteScalar();
+                        if (cnn.State == System.Data.ConnectionState.Open)
+                        {
+                            this.richTextBox1.Text = "Connection Sucess";
+                            this.connectionstring = cnBilder.ConnectionString;
+                            this.Tag = cnBilder.ConnectionString;
+                            this.panel1.Enabled = true;
+                            return;
+                        }
+                        cnn.Close();
                     }
-                    cnn.Close();
                 }
                 
            }
@@ -230,7 +232,8 @@ namespace TorriTia
             cnBilder.InitialCatalog = txtDatabaseName.Text;
             if (System.IO.File.Exists(file))
             {
-                RunScript(file,false);
+                if (!RunScript(file,false))
+                    return;
             }
             else
             {
@@ -242,7 +245,7 @@ namespace TorriTia
             
             // Settings are written only after RunScript returns. RunScript reports statement
             // errors without throwing, so these are saved even when some statements failed. A
-            // failed Open throws out of here before anything is saved.
+            // failed Open returns before anything is saved.
             App_Code.Utilities.Common.setConfigvalue("SERVER", cnBilder.DataSource);
             App_Code.Utilities.Common.setConfigvalue("DATABASE", cnBilder.InitialCatalog);
             App_Code.Utilities.Common.setConfigvalue("USERID", cnBilder.UserID);
@@ -304,17 +307,15 @@ namespace TorriTia
              }
 
         }
-        private void RunScript(string ScriptLocation, bool CreateDatabase)
+        private bool RunScript(string ScriptLocation, bool CreateDatabase)
         {
             System.Data.SqlClient.SqlConnection cnnecn = new System.Data.SqlClient.SqlConnection();
             System.IO.FileInfo fileinfo = new System.IO.FileInfo(ScriptLocation);
-            string scripttext = fileinfo.OpenText().ReadToEnd();
+            string scripttext;
+            using (System.IO.StreamReader reader = fileinfo.OpenText())
+                scripttext = reader.ReadToEnd();
 
            
-            // Batch separators become semicolons, then the text is split on ';' so each piece runs
-            // as its own command. For example, "CREATE TABLE A(x int)\nGO\nINSERT INTO A
-            // VALUES(1)" becomes two commands.
-            scripttext = System.Text.RegularExpressions.Regex.Replace(scripttext, "GO", ";");
             if (CreateDatabase)
             {
                 // Placeholders are substituted only for the create script. The schema script is
@@ -323,10 +324,22 @@ namespace TorriTia
                 scripttext = System.Text.RegularExpressions.Regex.Replace(scripttext, "##DATABASEPATH##", App_Code.Utilities.Common.GetCurrentPath());
             }
             
-            string[] CommandList = scripttext.Split(';');
+            // The text is split at each line that holds only GO, so each batch runs as its own
+            // command. For example, "CREATE TABLE A(x int)\nGO\nINSERT INTO A VALUES(1)" becomes
+            // two commands, and a ';' or a GO inside a word stays in its batch.
+            string[] CommandList = System.Text.RegularExpressions.Regex.Split(scripttext, @"^[ \t]*GO[ \t]*\r?$", System.Text.RegularExpressions.RegexOptions.Multiline | System.Text.RegularExpressions.RegexOptions.IgnoreCase);
             System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand();  // create sql command object
             cnnecn = new System.Data.SqlClient.SqlConnection(cnBilder.ConnectionString);    // create sql connection object
-            cnnecn.Open();                                       // open connection
+            try
+            {
+                cnnecn.Open();                                   // open connection
+            }
+            catch (Exception EX)
+            {
+                // A connection that cannot be opened is shown like a failed statement.
+                richTextBox1.AppendText(EX.Message);
+                return false;
+            }
             cmd.Connection = cnnecn;                             // assign connection to command object
 
             // Each command has its own try/catch. A failure appends the message and the loop goes
@@ -346,6 +359,7 @@ namespace TorriTia
                 }
             }
             cnnecn.Close();                                   // close connection
+            return true;
         }
 
         /// <summary>

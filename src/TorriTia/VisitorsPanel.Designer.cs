@@ -17,6 +17,12 @@ namespace TorriTia
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                // The view not shown in pnl_content is no child control, so both are disposed here.
+                objVisitors.Dispose();
+                objVisitorSearch.Dispose();
+            }
             base.Dispose(disposing);
         }
 

@@ -116,6 +116,7 @@ namespace TorriTia
 
             VisitorsReport rvVisitors = new VisitorsReport(dvAll);
             rvVisitors.ShowDialog();
+            rvVisitors.Dispose();
 
         }
 

@@ -1940,6 +1940,9 @@ namespace TorriTia
 
                     //Now calculate the age of employee
                     int age = System.DateTime.Now.Year - dtDOB.Value.Year;
+                    // One year less until this year's birthday has come.
+                    if (dtDOB.Value.Date > System.DateTime.Now.Date.AddYears(-age))
+                        age--;
 
                     //Now call to Save the Employee information
                     BLL.Employee objEmployee = new BLL.Employee();
@@ -2238,6 +2241,9 @@ namespace TorriTia
             BirthCerDOB = false;
             AgeProofDOB = false;
 
+            // A new employee starts active.
+            Active = true;
+            setEmployeeStatus(Active);
         }
 
         private void EnableControls(bool Enable)
@@ -2462,6 +2468,8 @@ namespace TorriTia
                 }
                 else
                 {
+                    // The record did not change, so the screen keeps the old state.
+                    Active = !Active;
                     MessageBox.Show("Fail changing status of employee");
                 }
             }
@@ -2526,6 +2534,9 @@ namespace TorriTia
 
                     //Now calculate the age of employee
                     int age = System.DateTime.Now.Year - dtDOB.Value.Year;
+                    // One year less until this year's birthday has come.
+                    if (dtDOB.Value.Date > System.DateTime.Now.Date.AddYears(-age))
+                        age--;
 
                     //Now call to Save the Employee information
                     BLL.Employee objEmployee = new BLL.Employee();
@@ -2648,14 +2659,17 @@ namespace TorriTia
                 string connString = "Provider=Microsoft.Jet.OleDb.4.0;Data Source=" +
                     FileName + ";Extended Properties=Excel 8.0";
                 string query = "SELECT * FROM [Sheet1$]";
-                OleDbConnection conn = new OleDbConnection(connString);
-                OleDbCommand cmd = new OleDbCommand(query, conn);
-                conn.Open();
-                // CloseConnection ties the connection's lifetime to the reader, so closing the
-                // reader closes the connection.
-                OleDbDataReader dr = cmd.ExecuteReader(CommandBehavior.CloseConnection);
-                dt = new DataTable("ExcelData");
-                dt.Load(dr);
+                // The using block closes the connection and the file, also when the read fails.
+                using (OleDbConnection conn = new OleDbConnection(connString))
+                {
+                    OleDbCommand cmd = new OleDbCommand(query, conn);
+                    conn.Open();
+                    // CloseConnection ties the connection's lifetime to the reader, so closing the
+                    // reader closes the connection.
+                    OleDbDataReader dr = cmd.ExecuteReader(CommandBehavior.CloseConnection);
+                    dt = new DataTable("ExcelData");
+                    dt.Load(dr);
+                }
                 ImportFromExcel objImport = new ImportFromExcel(dt, ContractorID);
                 objImport.ShowDialog();
                 // The grid is refreshed only when the import form reports success.
@@ -2905,8 +2919,11 @@ namespace TorriTia
 
         private void dtDOB_ValueChanged(object sender, EventArgs e)
         {
-            // Uses the same year-only difference as the save, so the label matches the stored age.
-            lblAge.Text =Convert.ToString( DateTime.Now.Year - dtDOB.Value.Year);
+            // Uses the same difference as the save, so the label matches the stored age.
+            int age = DateTime.Now.Year - dtDOB.Value.Year;
+            if (dtDOB.Value.Date > DateTime.Now.Date.AddYears(-age))
+                age--;
+            lblAge.Text =Convert.ToString(age);
         }
 
         private void cmbDepartments_SelectedIndexChanged(object sender, EventArgs e)

@@ -291,7 +291,9 @@ namespace TorriTia
             txtPhoneNumber.Text = "";
             txtMobile.Text = "";
             dtDate.Value = DateTime.Now;
-            cmbDepartments.SelectedIndex = 0;
+            // An empty department list has no index 0, as in BindCombos.
+            if (cmbDepartments.Items.Count > 0)
+                cmbDepartments.SelectedIndex = 0;
             txtPurposeOfVisit.Text = "";
             txtPersonTobeVisited.Text = "";
             pctPhoto.Image = null;
@@ -498,8 +500,7 @@ namespace TorriTia
                  OtherPersonsInfo =Convert.ToString( dt.Rows[0]["OtherPersonInfo"]);
                 IsActive =Convert.ToBoolean( dt.Rows[0]["IsActive"]);
                 ParentVisitorID = Convert.ToInt32(dt.Rows[0]["ParentVisitorID"]); 
-                // imageArray is set only when the record has a photo; a null photo just clears the
-                // picture box.
+                // imageArray holds the record's photo; a null photo clears it and the picture box.
                 if (dt.Rows[0]["Photo"] != DBNull.Value)
                 {                           
                         pctPhoto.Image = App_Code.Utilities.Common.ConvertByteArrayTOImage((byte[])dt.Rows[0]["Photo"]);
@@ -507,6 +508,7 @@ namespace TorriTia
                 } else
                 {
                     pctPhoto.Image = null;
+                    imageArray = null;
                 }
             }
         }
@@ -611,6 +613,7 @@ namespace TorriTia
             // that is, after a record has been loaded or saved.
             VisitorsEntryPass frm = new VisitorsEntryPass(VisitorID);
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         #endregion
@@ -763,6 +766,7 @@ InsRegisterDate,InsExpiryDate,OtherPersonsInfo);
             InsRegisterDate = md.InsRegisterDate;
             InsExpiryDate = md.InsExpiryDate;
             OtherPersonsInfo = md.OtherPersonsInfo;
+            md.Dispose();
         }
 
     }

@@ -34,20 +34,19 @@ namespace TorriTia.Tests
         }
 
         /// <summary>
-        /// As ServerInfo.RunScript: every "GO" becomes ';', the text is split at ';' and each piece
+        /// As ServerInfo.RunScript: the text is split at each line that holds only GO and each batch
         /// runs alone. The wizard only lists a failing piece; here it fails the fixture.
         /// </summary>
         static void RunScript(string file, string connectionString, bool createDatabase)
         {
             string text = File.ReadAllText(Path.Combine(App_Code.Utilities.Common.GetCurrentPath(), file));
-            text = Regex.Replace(text, "GO", ";");
             if (createDatabase)
                 text = Regex.Replace(text, "##DATABASENAME##", DatabaseName);
             var errors = new StringBuilder();
             using (var cnn = new SqlConnection(connectionString))
             {
                 cnn.Open();
-                foreach (string piece in text.Split(';'))
+                foreach (string piece in Regex.Split(text, @"^[ \t]*GO[ \t]*\r?$", RegexOptions.Multiline | RegexOptions.IgnoreCase))
                 {
                     try { new SqlCommand(piece, cnn).ExecuteNonQuery(); }
                     catch (Exception ex) { errors.AppendLine(ex.Message + "\n in: " + piece.Trim()); }

@@ -94,9 +94,13 @@ namespace TorriTia.Tests
             });
             TestHelpers.Dialogs(() => uc.Find<PictureBox>("pctDOBInfo").Press(),
                 f => { f.Find<CheckBox>("chkSSCHSCDOB").Checked = true; f.Find<Button>("btnOK").Press(); });
+            // Thirty years old tomorrow: 29 until then.
+            uc.Find<DateTimePicker>("dtDOB").Value = DateTime.Today.AddYears(-30).AddDays(1);
+            Assert.Equal("29", uc.Find<Label>("lblAge").Text);
             Assert.Equal(new[] { Saved }, Click("pctSave"));
 
             DataRow w = Workers(first).Single();
+            Assert.Equal(29, Convert.ToInt32(w["Age"]));
             Assert.Equal(contractor, Convert.ToInt32(w["ContractorID"]));
             Assert.Equal("Plot 4", w["Address2"]);
             Assert.Equal("Nashik", w["City2"]);
@@ -127,6 +131,12 @@ namespace TorriTia.Tests
                 f => { f.Find<TextBox>("txtFirstName").Text = first; f.Find<Button>("btnSelect").Press(); });
             Assert.Equal(first, uc.Find<TextBox>("txtFirstName").Text);
             Assert.Equal(company, uc.Find<TextBox>("txtCompany").Text);
+
+            // A worker added after an inactive one was shown starts active.
+            Assert.Equal(new[] { "Employee has been InActivated" }, Click("pctActive"));
+            uc.Find<Button>("btnCancel").Press();
+            AddWorker("Nita" + tag);
+            Assert.True((bool)Workers("Nita" + tag).Single()["ActiveYN"]);
         }
 
         [Fact]

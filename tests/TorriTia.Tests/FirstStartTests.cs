@@ -31,6 +31,10 @@ namespace TorriTia.Tests
             browsed.Start(0, 1434);
             string restoreConfig = Path.Combine(Common.GetCurrentPath(), "BackUpRestore.exe.config");
             string restoreText = File.ReadAllText(restoreConfig);
+            // A batch whose names hold GO and whose procedure holds two statements runs whole.
+            string script = Path.Combine(Common.GetCurrentPath(), "DatabaseScript.sql");
+            string scriptText = File.ReadAllText(script);
+            File.AppendAllText(script, "\nCREATE TABLE [dbo].[CARGO] ([Id] int NOT NULL)\nGO\nCREATE PROCEDURE [dbo].[Cargo_Load]\nAS\nBEGIN\n\tINSERT INTO CARGO (Id) VALUES (1);\n\tINSERT INTO CARGO (Id) VALUES (2);\nEND\nGO\n");
             string connection = BOBase.ConnectionString;
             string server = Environment.MachineName + @"\SQLEXPRESS";
             try
@@ -44,8 +48,15 @@ namespace TorriTia.Tests
                     wizard.Find<TextBox>("txtUsername").Text = DatabaseFixture.Login;
                     wizard.Find<TextBox>("txtPassword").Text = DatabaseFixture.Password;
                     wizard.Find<TextBox>("txtDatabaseName").Text = "Wizard";
-                    wizard.Find<Button>("btncheckconnection").PerformClick();
                     var result = wizard.Find<RichTextBox>("richTextBox1");
+                    // A failed connection test leaves Create enabled: it shows the error.
+                    wizard.Find<TextBox>("txtPassword").Text = "wrong";
+                    wizard.Find<Button>("btncheckconnection").PerformClick();
+                    for (int i = 0; i < 250 && result.Text != "Connection Fail"; i++) { Application.DoEvents(); Thread.Sleep(20); }
+                    wizard.Find<Button>("btnCreateDatabase").PerformClick();
+                    Assert.EndsWith("Login failed for user 'sa'.", result.Text);
+                    wizard.Find<TextBox>("txtPassword").Text = DatabaseFixture.Password;
+                    wizard.Find<Button>("btncheckconnection").PerformClick();
                     for (int i = 0; i < 250 && result.Text != "Connection Sucess"; i++) { Application.DoEvents(); Thread.Sleep(20); }
                     wizard.Find<Button>("btnCreateDatabase").PerformClick();
                     wizard.Find<Button>("btnRunScript").PerformClick();
@@ -70,11 +81,15 @@ namespace TorriTia.Tests
             finally
             {
                 browsed.Stop();
+                File.WriteAllText(script, scriptText);
                 File.WriteAllText(restoreConfig, restoreText);
                 SaveConnectionString(connection);
                 foreach (string key in new[] { "SERVER", "DATABASE", "USERID", "PASSWORD" })
                     TestHelpers.SetAppSetting(key, null);
             }
+            // The databases of the server the caller names, with no Browser answering for this machine's instance.
+            var enumerator = new Quadatia.SQLDocumentor.SQLInfoEnumerator { SQLServer = "127.0.0.1," + db.Server.Port, Username = DatabaseFixture.Login, Password = DatabaseFixture.Password };
+            Assert.Contains("Wizard", enumerator.EnumerateSQLServersDatabases());
         }
 
         [Fact]

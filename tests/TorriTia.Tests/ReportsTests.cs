@@ -139,6 +139,13 @@ namespace TorriTia.Tests
         public void VisitorsReportShowsTheDayMonthAndYearRangeSortedBothWays()
         {
             panel.Find<PictureBox>("pct_VisitorsReports").Press();
+            // A group heading's border is drawn over the button, along its edges.
+            var heading = panel.Find<Button>("gphPersonal");
+            using (var drawn = new Bitmap(heading.Width, heading.Height))
+            {
+                heading.DrawToBitmap(drawn, new Rectangle(Point.Empty, heading.Size));
+                Assert.Equal(Color.FromArgb(160, 191, 216).ToArgb(), drawn.GetPixel(heading.Width - 1, heading.Height / 2).ToArgb());
+            }
             List<string> Report(string sorting, Action setup)
             {
                 setup();

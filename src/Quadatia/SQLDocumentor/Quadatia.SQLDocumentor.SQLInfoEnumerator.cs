@@ -60,7 +60,9 @@ namespace Quadatia.SQLDocumentor
 			SqlDataReader reader;
 			try
 			{
-                this.SQLServer = Environment.MachineName + @"\SQLEXPRESS";
+                // With no server chosen, this machine's SQLEXPRESS instance is asked.
+                if (string.IsNullOrEmpty(this.SQLServer))
+                    this.SQLServer = Environment.MachineName + @"\SQLEXPRESS";
 				lcon.ConnectionString = "server =" + this.SQLServer + ";" + "User ID=" + this.Username + ";" + "Password=" + this.Password + ";";
 				lcon.Open();
 				String sql;

@@ -277,8 +277,8 @@ namespace TorriTia.DbObjects
 					break;
 				case eLoadSp.Users_Authenticate: 
 					 prams = new SqlParameter[2];
-					prams[0] = new SqlParameter("@LoginID", SqlDbType.VarChar, 20, ParameterDirection.Input, false, 0, 0, "UserID", DataRowVersion.Current, LoginID );
-					prams[1] = new SqlParameter("@Password", SqlDbType.VarChar, 10, ParameterDirection.Input, false, 0, 0, "Password", DataRowVersion.Current, Password );
+					prams[0] = new SqlParameter("@LoginID", SqlDbType.VarChar, 30, ParameterDirection.Input, false, 0, 0, "UserID", DataRowVersion.Current, LoginID );
+					prams[1] = new SqlParameter("@Password", SqlDbType.VarChar, 30, ParameterDirection.Input, false, 0, 0, "Password", DataRowVersion.Current, Password );
 					break;
 				default:
 					prams = null;

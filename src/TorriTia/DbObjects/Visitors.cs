@@ -25,8 +25,8 @@ namespace TorriTia.DbObjects
         private string _Phone;
         private string _Mobile;
         /// <summary>
-        /// Date, InTime and OutTime have the same problem when not set: DateTime.MinValue falls
-        /// outside the datetime range used by their parameters.
+        /// Date and InTime must be set: DateTime.MinValue falls outside the datetime range used by
+        /// their parameters. An OutTime that is not set yet is sent as NULL.
         /// </summary>
         private DateTime _Date;
         private DateTime _InTime;
@@ -41,8 +41,7 @@ namespace TorriTia.DbObjects
         private string _CompanyName;
         private string _CompanyAddress;
         /// <summary>
-        /// Photo goes as an Image parameter sized 100000 bytes. A longer array may be cut to that
-        /// size or rejected by the provider, so the size needs to change together with the column.
+        /// Photo goes as an Image parameter sized from the array, so the whole photo is stored.
         /// </summary>
         private byte[] _Photo;
         
@@ -170,9 +169,8 @@ namespace TorriTia.DbObjects
         public string DriverName { get; set; }
         public string DriverLicense { get; set; }
         /// <summary>
-        /// The insurance dates are DateTime values that are never null. If they are not set,
-        /// DateTime.MinValue is sent, which is earlier than the SQL Server datetime range allows,
-        /// so the call fails.
+        /// The insurance dates are DateTime values that are never null. If they are not set
+        /// (DateTime.MinValue), NULL is sent.
         /// </summary>
         public DateTime InsRegisterDate { get; set; }
         public DateTime InsExpiryDate { get; set; }
@@ -279,11 +277,11 @@ namespace TorriTia.DbObjects
                         new SqlParameter("@Mobile", System.Data.SqlDbType.VarChar, 13, System.Data.ParameterDirection.Input, false, 0, 0, "Mobile", System.Data.DataRowVersion.Current, this.Mobile),
                         new SqlParameter("@Date", System.Data.SqlDbType.DateTime, 16, System.Data.ParameterDirection.Input, false, 23, 3, "IssueDate", System.Data.DataRowVersion.Current, this.Date),
                         new SqlParameter("@InTime", System.Data.SqlDbType.DateTime, 16, System.Data.ParameterDirection.Input, false, 23, 3, "ValideUpto", System.Data.DataRowVersion.Current, this.InTime),
-                        new SqlParameter("@OutTime", System.Data.SqlDbType.DateTime, 16, System.Data.ParameterDirection.Input, false, 23, 3, "ValideUpto", System.Data.DataRowVersion.Current, this.OutTime),
+                        new SqlParameter("@OutTime", System.Data.SqlDbType.DateTime, 16, System.Data.ParameterDirection.Input, false, 23, 3, "ValideUpto", System.Data.DataRowVersion.Current, this.OutTime == DateTime.MinValue ? (object)DBNull.Value : this.OutTime),
                         new SqlParameter("@Department", System.Data.SqlDbType.VarChar, 13, System.Data.ParameterDirection.Input, false, 0, 0, "Department", System.Data.DataRowVersion.Current, this.Department),
 				        new SqlParameter("@PurposeToVisit", System.Data.SqlDbType.VarChar, 100, System.Data.ParameterDirection.Input, false, 0, 0, "Section", System.Data.DataRowVersion.Current, this.PurposeToVisit),
 				        new SqlParameter("@PersonToVisit", System.Data.SqlDbType.VarChar, 50, System.Data.ParameterDirection.Input, false, 0, 0, "Trade", System.Data.DataRowVersion.Current, this.PersonToVisit),
-                        new SqlParameter("@Photo", System.Data.SqlDbType.Image, 100000, System.Data.ParameterDirection.Input, false, 0, 0, "Photo", System.Data.DataRowVersion.Current, this.Photo),
+                        new SqlParameter("@Photo", System.Data.SqlDbType.Image, 0, System.Data.ParameterDirection.Input, false, 0, 0, "Photo", System.Data.DataRowVersion.Current, this.Photo),
                         new SqlParameter("@CompanyName", System.Data.SqlDbType.VarChar, 100, System.Data.ParameterDirection.Input, false, 0, 0, "Section", System.Data.DataRowVersion.Current, this.CompanyName),
 				        new SqlParameter("@CompanyAddress", System.Data.SqlDbType.VarChar, 200, System.Data.ParameterDirection.Input, false, 0, 0, "Trade", System.Data.DataRowVersion.Current, this.CompanyAddress),
                         new SqlParameter("@MaterialName1", MaterialName1),
@@ -298,8 +296,8 @@ namespace TorriTia.DbObjects
                         new SqlParameter("@VehicalNo", VehicalNo),
                         new SqlParameter("@DriverName", DriverName),
                         new SqlParameter("@DriverLicense", DriverLicense),
-                        new SqlParameter("@InsRegisterDate", InsRegisterDate),
-                        new SqlParameter("@InsExpiryDate", InsExpiryDate),
+                        new SqlParameter("@InsRegisterDate", InsRegisterDate == DateTime.MinValue ? (object)DBNull.Value : InsRegisterDate),
+                        new SqlParameter("@InsExpiryDate", InsExpiryDate == DateTime.MinValue ? (object)DBNull.Value : InsExpiryDate),
                         new SqlParameter("@OtherPersonInfo", OtherPersonsInfo),
                         new SqlParameter("@IsActive", IsActive),
                         new SqlParameter("@ParentVisitorID", ParentVisitorID),
@@ -323,11 +321,11 @@ namespace TorriTia.DbObjects
                         new SqlParameter("@Mobile", System.Data.SqlDbType.VarChar, 13, System.Data.ParameterDirection.Input, false, 0, 0, "Mobile", System.Data.DataRowVersion.Current, this.Mobile),
                         new SqlParameter("@Date", System.Data.SqlDbType.DateTime, 16, System.Data.ParameterDirection.Input, false, 23, 3, "IssueDate", System.Data.DataRowVersion.Current, this.Date),
                         new SqlParameter("@InTime", System.Data.SqlDbType.DateTime, 16, System.Data.ParameterDirection.Input, false, 23, 3, "ValideUpto", System.Data.DataRowVersion.Current, this.InTime),
-                        new SqlParameter("@OutTime", System.Data.SqlDbType.DateTime, 16, System.Data.ParameterDirection.Input, false, 23, 3, "ValideUpto", System.Data.DataRowVersion.Current, this.OutTime),
+                        new SqlParameter("@OutTime", System.Data.SqlDbType.DateTime, 16, System.Data.ParameterDirection.Input, false, 23, 3, "ValideUpto", System.Data.DataRowVersion.Current, this.OutTime == DateTime.MinValue ? (object)DBNull.Value : this.OutTime),
                         new SqlParameter("@Department", System.Data.SqlDbType.VarChar, 13, System.Data.ParameterDirection.Input, false, 0, 0, "Department", System.Data.DataRowVersion.Current, this.Department),
 				        new SqlParameter("@PurposeToVisit", System.Data.SqlDbType.VarChar, 100, System.Data.ParameterDirection.Input, false, 0, 0, "Section", System.Data.DataRowVersion.Current, this.PurposeToVisit),
 				        new SqlParameter("@PersonToVisit", System.Data.SqlDbType.VarChar, 50, System.Data.ParameterDirection.Input, false, 0, 0, "Trade", System.Data.DataRowVersion.Current, this.PersonToVisit),
-                        new SqlParameter("@Photo", System.Data.SqlDbType.Image, 100000, System.Data.ParameterDirection.Input, false, 0, 0, "Photo", System.Data.DataRowVersion.Current, this.Photo),
+                        new SqlParameter("@Photo", System.Data.SqlDbType.Image, 0, System.Data.ParameterDirection.Input, false, 0, 0, "Photo", System.Data.DataRowVersion.Current, this.Photo),
                         new SqlParameter("@CompanyName", System.Data.SqlDbType.VarChar, 100, System.Data.ParameterDirection.Input, false, 0, 0, "Section", System.Data.DataRowVersion.Current, this.CompanyName),
 				        new SqlParameter("@CompanyAddress", System.Data.SqlDbType.VarChar, 200, System.Data.ParameterDirection.Input, false, 0, 0, "Trade", System.Data.DataRowVersion.Current, this.CompanyAddress),
                         new SqlParameter("@MaterialName1", MaterialName1),
@@ -342,8 +340,8 @@ namespace TorriTia.DbObjects
                         new SqlParameter("@VehicalNo", VehicalNo),
                         new SqlParameter("@DriverName", DriverName),
                         new SqlParameter("@DriverLicense", DriverLicense),
-                        new SqlParameter("@InsRegisterDate", InsRegisterDate),
-                        new SqlParameter("@InsExpiryDate", InsExpiryDate),
+                        new SqlParameter("@InsRegisterDate", InsRegisterDate == DateTime.MinValue ? (object)DBNull.Value : InsRegisterDate),
+                        new SqlParameter("@InsExpiryDate", InsExpiryDate == DateTime.MinValue ? (object)DBNull.Value : InsExpiryDate),
                         new SqlParameter("@OtherPersonInfo", OtherPersonsInfo),
                     };
                     break;

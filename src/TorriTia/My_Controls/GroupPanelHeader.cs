@@ -27,11 +27,10 @@ namespace TorriTia.My_Controls
         {
             int penWidth = 1;
             Color ButBorder = Color.FromArgb(160, 191, 216);
-            // ClipRectangle is only the area being repainted, so the border follows that area
-            // rather than the full control bounds.
-            ControlPaint.DrawBorder(pe.Graphics, pe.ClipRectangle, ButBorder, penWidth, ButtonBorderStyle.Solid, ButBorder, penWidth, ButtonBorderStyle.Solid, ButBorder, penWidth, ButtonBorderStyle.Solid, ButBorder, penWidth, ButtonBorderStyle.Solid);
-            // The border is drawn first, so the base button painting is drawn after it.
+            // The base button painting is drawn first, so the border drawn after it shows on top.
             base.OnPaint(pe);
+            // The border follows the full control bounds, whatever area is being repainted.
+            ControlPaint.DrawBorder(pe.Graphics, ClientRectangle, ButBorder, penWidth, ButtonBorderStyle.Solid, ButBorder, penWidth, ButtonBorderStyle.Solid, ButBorder, penWidth, ButtonBorderStyle.Solid, ButBorder, penWidth, ButtonBorderStyle.Solid);
         }
     }
 }

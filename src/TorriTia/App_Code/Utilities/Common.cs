@@ -48,14 +48,14 @@ namespace TorriTia.App_Code.Utilities
             Image frmStream;
             if (myByteArray!=null && myByteArray.Length>0)
             {
-                using (MemoryStream mem = new MemoryStream(myByteArray, 0, myByteArray.Length))
-                {
-                    mem.Write(myByteArray, 0, myByteArray.Length);
-                    // Passing true validates the data. Bytes that are not an image throw
-                    // ArgumentException rather than giving null.
-                    frmStream = Image.FromStream(mem, true);
-                    return frmStream;
-                }                
+                // The stream stays open for the image's lifetime, as GDI+ reads from it when the
+                // image is later drawn or saved.
+                MemoryStream mem = new MemoryStream(myByteArray, 0, myByteArray.Length);
+                mem.Write(myByteArray, 0, myByteArray.Length);
+                // Passing true validates the data. Bytes that are not an image throw
+                // ArgumentException rather than giving null.
+                frmStream = Image.FromStream(mem, true);
+                return frmStream;
             }
             else
             {
@@ -124,7 +124,7 @@ namespace TorriTia.App_Code.Utilities
                     return 6;
                 case "July":
                     return 7;
-                case "Augest":
+                case "August":
                     return 8;
                 case "September":
                     return 9;
@@ -161,7 +161,7 @@ namespace TorriTia.App_Code.Utilities
                 case 7:
                     return "July";
                 case 8:
-                    return "Augest";
+                    return "August";
                 case 9:
                     return "September";
                 case 10:

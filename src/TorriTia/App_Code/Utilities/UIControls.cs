@@ -23,8 +23,9 @@ namespace TorriTia.App_Code.Utilities
             // gives about 17.4 pixels.
             float height_SizeUnits = (heightNoBorder - 7) * height_EmUnits / height_SpacingUnits;
 
-            newfont = new Font(newfont.FontFamily, height_SizeUnits, newfont.Style, GraphicsUnit.Pixel);
-            return newfont;
+            Font sizedfont = new Font(newfont.FontFamily, height_SizeUnits, newfont.Style, GraphicsUnit.Pixel);
+            newfont.Dispose();
+            return sizedfont;
         }
 
         public static int getGenderID(string Gender)
