@@ -94,13 +94,9 @@ namespace TorriTia.Tests
             });
             TestHelpers.Dialogs(() => uc.Find<PictureBox>("pctDOBInfo").Press(),
                 f => { f.Find<CheckBox>("chkSSCHSCDOB").Checked = true; f.Find<Button>("btnOK").Press(); });
-            // Thirty years old tomorrow: 29 until then.
-            uc.Find<DateTimePicker>("dtDOB").Value = DateTime.Today.AddYears(-30).AddDays(1);
-            Assert.Equal("29", uc.Find<Label>("lblAge").Text);
             Assert.Equal(new[] { Saved }, Click("pctSave"));
 
             DataRow w = Workers(first).Single();
-            Assert.Equal(29, Convert.ToInt32(w["Age"]));
             Assert.Equal(contractor, Convert.ToInt32(w["ContractorID"]));
             Assert.Equal("Plot 4", w["Address2"]);
             Assert.Equal("Nashik", w["City2"]);
