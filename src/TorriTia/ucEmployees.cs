@@ -1781,7 +1781,7 @@ namespace TorriTia
             this.Controls.Add(this.gbPersonalInfo);
             this.Name = "ucEmployees";
             this.Size = new System.Drawing.Size(752, 535);
-            this.Load += new System.EventHandler(this.Users_Load);
+            this.Load += new System.EventHandler(this.ucEmployees_Load);
             this.pnlSearch.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dvEmployee)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pctSave)).EndInit();
@@ -1808,7 +1808,7 @@ namespace TorriTia
 
         #endregion
 
-        private void Users_Load(object sender, System.EventArgs e)
+        private void ucEmployees_Load(object sender, System.EventArgs e)
         {
             // ContractorID is still 0 when the screen loads, so this puts the screen in none mode
             // until a contractor is chosen.
@@ -1934,7 +1934,6 @@ namespace TorriTia
             {
                 if (ValidateParameters())
                 {
-                    Image EmployeeImage = pctPhoto.Image;
                     // The photo is always sent as JPEG bytes, whatever format it was captured in.
                     byte[] ImageArray = Common.ConvertImageToByteArray(pctPhoto.Image, System.Drawing.Imaging.ImageFormat.Jpeg);
 
@@ -2016,19 +2015,19 @@ namespace TorriTia
         private void BindDataGrid()
         {
             BLL.Employee objEmployee = new BLL.Employee();
-            DateTime? Connectdate = null;
+            DateTime? UpdateDate = null;
             if (chkIncludeDate.Checked)
             {
                 // Keeps only the date part, so the search matches the whole selected day, whatever
                 // the picker's time of day.
-                Connectdate = new DateTime(dtUpdateDate.Value.Year, dtUpdateDate.Value.Month, dtUpdateDate.Value.Day);
+                UpdateDate = new DateTime(dtUpdateDate.Value.Year, dtUpdateDate.Value.Month, dtUpdateDate.Value.Day);
             }
             else
             {
-                Connectdate = null;
+                UpdateDate = null;
             }
             DataTable dt = objEmployee.getEmployees_BY_ContractorID(ContractorID, txtsrcName.Text, txtsrcLastName.Text,
-                txtsrcCity.Text, Connectdate);
+                txtsrcCity.Text, UpdateDate);
             // The grid columns are bound by DataPropertyName, and the hidden first column carries
             // EmployeeID.
             dvEmployee.DataSource = Common.HideRecords(dt, 1);
@@ -2358,14 +2357,14 @@ namespace TorriTia
 
         private bool ValidateParameters()
         {
-            bool strStatus = true;
+            bool IsValid = true;
 
             // Only first, father (middle), last name and city are required here. The other starred
             // fields are not checked.
             if (txtFirstName.Text != "" && txtMiddleName.Text != "" && txtLastName.Text != ""
                 && txtCity.Text != "")
             {
-                strStatus = true;
+                IsValid = true;
             }
             else
             {                
@@ -2403,25 +2402,25 @@ namespace TorriTia
                     return false;
                 }
             }
-            return strStatus;
+            return IsValid;
         }
 
         private void pctPrint_Click(object sender, EventArgs e)
         {
-            bool EntryPassIncludingMedicalInfo = true;
+            bool IdentityEntryPass = true;
             // A missing or empty IdentityEntryPass setting means true, which opens
             // EmployeeEntryPass. "false" opens EmployeeEntryPass_Medical. Any other text makes
             // Convert.ToBoolean throw.
             if (ConfigurationManager.AppSettings["IdentityEntryPass"] == null || ConfigurationManager.AppSettings["IdentityEntryPass"] == "")
             {
-                EntryPassIncludingMedicalInfo = true;
+                IdentityEntryPass = true;
             }
             else
             {
-                EntryPassIncludingMedicalInfo = Convert.ToBoolean(ConfigurationManager.AppSettings["IdentityEntryPass"]);
+                IdentityEntryPass = Convert.ToBoolean(ConfigurationManager.AppSettings["IdentityEntryPass"]);
             }
 
-            if (EntryPassIncludingMedicalInfo)
+            if (IdentityEntryPass)
             {
                 EmployeeEntryPass frmIdentity = new EmployeeEntryPass(EmployeeID);
                 frmIdentity.ShowDialog();
@@ -2529,7 +2528,6 @@ namespace TorriTia
             {
                 if (ValidateParameters())
                 {
-                    Image EmployeeImage = pctPhoto.Image;
                     byte[] ImageArray = Common.ConvertImageToByteArray(pctPhoto.Image, System.Drawing.Imaging.ImageFormat.Jpeg);
 
                     //Now calculate the age of employee

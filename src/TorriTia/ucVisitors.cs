@@ -344,9 +344,6 @@ namespace TorriTia
             {
                 if (ValidateParameters())
                 {
-                    Image img;
-                    img = pctPhoto.Image;
-                    
                     byte[] barr = App_Code.Utilities.Common.ConvertImageToByteArray(pctPhoto.Image, ImageFormat.Jpeg);
                     Visitors Visitor = new Visitors();
                     Visitor.VisitorID = VisitorID;
@@ -662,9 +659,6 @@ namespace TorriTia
             {
                 if (ValidateParameters())
                 {
-                    Image img;
-                    img = pctPhoto.Image;
-
                     byte[] barr = App_Code.Utilities.Common.ConvertImageToByteArray(pctPhoto.Image, ImageFormat.Jpeg);
                     // If the picture box gives no bytes, the photo last loaded from the database
                     // is reused, so the renewal keeps the earlier photo.
