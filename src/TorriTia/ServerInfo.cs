@@ -90,14 +90,12 @@ namespace TorriTia
                 {
                     cnBilder.DataSource = cboServerlist.Text;
                     cnBilder.IntegratedSecurity = true;
-                    string connectionString = cnBilder.ConnectionString;
-                    System.Data.SqlClient.SqlConnection cnn = new System.Data.SqlClient.SqlConnection(connectionString);
+                    System.Data.SqlClient.SqlConnection cnn = new System.Data.SqlClient.SqlConnection(cnBilder.ConnectionString);
                     cnn.Open();
                     if(cnn.State==System.Data.ConnectionState.Open)
                     {
                         
                         richTextBox1.Text = "Connection Sucess";
-                        connectionString = cnBilder.ConnectionString;
                         this.Tag = cnBilder.ConnectionString;
                         panel1.Enabled = true;
                         return;
@@ -137,7 +135,7 @@ namespace TorriTia
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
         }
 
-        private void Form1_Load(object sender, System.EventArgs e)
+        private void ServerInfo_Load(object sender, System.EventArgs e)
         {
             // The default is this machine's SQLEXPRESS named instance, e.g. "PC1\SQLEXPRESS".
             cboServerlist.Text = Environment.MachineName+"\\SQLEXPRESS";
@@ -309,7 +307,7 @@ namespace TorriTia
         }
         private bool RunScript(string ScriptLocation, bool CreateDatabase)
         {
-            System.Data.SqlClient.SqlConnection cnnecn = new System.Data.SqlClient.SqlConnection();
+            System.Data.SqlClient.SqlConnection cnn = new System.Data.SqlClient.SqlConnection();
             System.IO.FileInfo fileinfo = new System.IO.FileInfo(ScriptLocation);
             string scripttext;
             using (System.IO.StreamReader reader = fileinfo.OpenText())
@@ -329,10 +327,10 @@ namespace TorriTia
             // two commands, and a ';' or a GO inside a word stays in its batch.
             string[] CommandList = System.Text.RegularExpressions.Regex.Split(scripttext, @"^[ \t]*GO[ \t]*\r?$", System.Text.RegularExpressions.RegexOptions.Multiline | System.Text.RegularExpressions.RegexOptions.IgnoreCase);
             System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand();  // create sql command object
-            cnnecn = new System.Data.SqlClient.SqlConnection(cnBilder.ConnectionString);    // create sql connection object
+            cnn = new System.Data.SqlClient.SqlConnection(cnBilder.ConnectionString);    // create sql connection object
             try
             {
-                cnnecn.Open();                                   // open connection
+                cnn.Open();                                   // open connection
             }
             catch (Exception EX)
             {
@@ -340,7 +338,7 @@ namespace TorriTia
                 richTextBox1.AppendText(EX.Message);
                 return false;
             }
-            cmd.Connection = cnnecn;                             // assign connection to command object
+            cmd.Connection = cnn;                             // assign connection to command object
 
             // Each command has its own try/catch. A failure appends the message and the loop goes
             // on, so later statements still run after an earlier one fails.
@@ -358,7 +356,7 @@ namespace TorriTia
                     richTextBox1.AppendText(EX.Message);
                 }
             }
-            cnnecn.Close();                                   // close connection
+            cnn.Close();                                   // close connection
             return true;
         }
 
@@ -711,7 +709,7 @@ namespace TorriTia
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
             this.Name = "ServerInfo";
             this.Text = "Select SQL Database";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.ServerInfo_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -45,7 +45,6 @@ namespace TorriTia.App_Code.Utilities
         /// </summary>
         public static Image ConvertByteArrayTOImage(byte[] myByteArray)
         {
-            Image frmStream;
             if (myByteArray!=null && myByteArray.Length>0)
             {
                 // The stream stays open for the image's lifetime, as GDI+ reads from it when the
@@ -54,8 +53,7 @@ namespace TorriTia.App_Code.Utilities
                 mem.Write(myByteArray, 0, myByteArray.Length);
                 // Passing true validates the data. Bytes that are not an image throw
                 // ArgumentException rather than giving null.
-                frmStream = Image.FromStream(mem, true);
-                return frmStream;
+                return Image.FromStream(mem, true);
             }
             else
             {

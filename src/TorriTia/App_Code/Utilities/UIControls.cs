@@ -56,15 +56,15 @@ namespace TorriTia.App_Code.Utilities
         {
             string[] strs = new string[2];
             // Only the first two dash-separated parts are kept; a null phone throws.
-            string[] ra1 = Phone.Split('-');
-            strs[0] = ra1[0];
-            if (ra1.Length < 2)
+            string[] parts = Phone.Split('-');
+            strs[0] = parts[0];
+            if (parts.Length < 2)
             {
                 strs[1] = "";
             }
             else
             {
-                strs[1]=  ra1[1];
+                strs[1]=  parts[1];
             }
             return strs;
         }
