@@ -147,7 +147,7 @@ namespace TorriTia
             this.pctViewReport.TabIndex = 70;
             this.pctViewReport.TabStop = false;
             this.pctViewReport.Visible = false;
-            this.pctViewReport.Click += new System.EventHandler(this.btnViewReport_Click);
+            this.pctViewReport.Click += new System.EventHandler(this.pctViewReport_Click);
             // 
             // groupPanelHeader1
             // 

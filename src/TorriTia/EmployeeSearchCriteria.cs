@@ -24,7 +24,7 @@ namespace TorriTia
         /// Handler for pctViewReport, which the designer leaves hidden. It shows the rows in
         /// EmployeeReport instead of building a sheet.
         /// </summary>
-        private void btnViewReport_Click(object sender, EventArgs e)
+        private void pctViewReport_Click(object sender, EventArgs e)
         {
             DataView dvEmployees = GenerateDataset();
             EmployeeReport rptEmployees = new EmployeeReport(dvEmployees, cmbField.Text, cmbTypeofReport.Text);
@@ -61,14 +61,14 @@ namespace TorriTia
         }
 
         /// <summary>
-        /// Builds one worksheet for the report type named by Group, with worker rows grouped under
+        /// Builds one worksheet for the report type named by TypeOfReport, with worker rows grouped under
         /// contractor company headings.
         /// </summary>
-        private void GenerateExcelSheet(DataView Employees, string Field, string Group)
+        private void GenerateExcelSheet(DataView dvEmployees, string Field, string TypeOfReport)
         {
-            // Employees.Table is the view's underlying table, so any RowFilter or Sort on the view
+            // dvEmployees.Table is the view's underlying table, so any RowFilter or Sort on the view
             // does not reach the sheet. Rows come out in table order within each company.
-            DataTable _DTEmployees = Employees.Table;
+            DataTable _DTEmployees = dvEmployees.Table;
             // Every branch below looks this table up in ds1 by this name.
             _DTEmployees.TableName = "Employees";
 
@@ -111,14 +111,14 @@ namespace TorriTia
             // Suppresses Excel prompts, such as those at SaveAs and Close, which would otherwise
             // hold the call until someone answers them.
             xlcApp.DisplayAlerts = false;
-            Workbook xlWorkBook = xlcApp.Workbooks.Add(Missing.Value); ;
+            Workbook xlWorkBook = xlcApp.Workbooks.Add(Missing.Value);
             try
             {
                 Worksheet xlWorkSheet = (Worksheet)xlWorkBook.ActiveSheet;
                 // The sheet is named after the report type. Excel sheet names allow at most 31
                 // characters and none of : \ / ? * [ ]; every item of cmbTypeofReport meets both
                 // rules.
-                xlWorkSheet.Name = Group;
+                xlWorkSheet.Name = TypeOfReport;
                 // A style name must be unique within a workbook. A fresh workbook is created on
                 // each run, so this name is added only once.
                 Style s = xlWorkBook.Styles.Add("NewStyle", Missing.Value);
@@ -129,7 +129,7 @@ namespace TorriTia
 
                 int i = 0;
                 int ColumnCount = 0;
-                if (Group == "Total Contrctor Employee" || Group == "Regular" || Group == "One Time")
+                if (TypeOfReport == "Total Contrctor Employee" || TypeOfReport == "Regular" || TypeOfReport == "One Time")
                 {
                     // The title merge spans A to R, the same 18 columns as ColumnCount for this
                     // layout. A column added to the layout needs this merge and the header range
@@ -276,8 +276,7 @@ namespace TorriTia
                                     // the same data gives different values on different days.
                                     if (dr["JoiningDate"] != DBNull.Value)
                                     {
-                                        DateDifference objUtilities = new DateDifference(System.DateTime.Now, Convert.ToDateTime(dr["JoiningDate"]));
-                                        xlWorkSheet.Cells[i, 13] = objUtilities.ToString();
+                                        xlWorkSheet.Cells[i, 13] = new DateDifference(System.DateTime.Now, Convert.ToDateTime(dr["JoiningDate"])).ToString();
                                     }
 
                                     if (dr["IssueDate"] != DBNull.Value)
@@ -293,13 +292,13 @@ namespace TorriTia
                         }
                     }
                 }
-                else if (Group == "Nature of Work Wise Report")
+                else if (TypeOfReport == "Nature of Work Wise Report")
                 {
                     Range rng = xlWorkSheet.get_Range("a1", "p1");
                     rng.Merge(Missing.Value);
                     rng.Font.Bold = true;
                     rng.Font.Size = 15;
-                    xlWorkSheet.Cells[1, 1] = Group;
+                    xlWorkSheet.Cells[1, 1] = TypeOfReport;
 
                     xlWorkSheet.get_Range("a2", "a3").Merge(Missing.Value);
                     xlWorkSheet.get_Range("b2", "b3").Merge(Missing.Value);
@@ -412,13 +411,13 @@ namespace TorriTia
                         }
                     }
                 }
-                else if (Group == "Trade wise Deployment")
+                else if (TypeOfReport == "Trade wise Deployment")
                 {
                     Range rng = xlWorkSheet.get_Range("a1", "l1");
                     rng.Merge(Missing.Value);
                     rng.Font.Bold = true;
                     rng.Font.Size = 15;
-                    xlWorkSheet.Cells[1, 1] = Group;
+                    xlWorkSheet.Cells[1, 1] = TypeOfReport;
 
                     xlWorkSheet.get_Range("a2", "a3").Merge(Missing.Value);
                     xlWorkSheet.Cells[2, 1] = "Sr. No.";
@@ -523,13 +522,13 @@ namespace TorriTia
                         }
                     }
                 }
-                else if (Group == "Length of Service")
+                else if (TypeOfReport == "Length of Service")
                 {
                     Range rng = xlWorkSheet.get_Range("a1", "l1");
                     rng.Merge(Missing.Value);
                     rng.Font.Bold = true;
                     rng.Font.Size = 15;
-                    xlWorkSheet.Cells[1, 1] = Group;
+                    xlWorkSheet.Cells[1, 1] = TypeOfReport;
 
                     xlWorkSheet.get_Range("a2", "a3").Merge(Missing.Value);
                     xlWorkSheet.Cells[2, 1] = "Sr. No.";
@@ -626,8 +625,7 @@ namespace TorriTia
                                         TimeSpan ts1 = DateTime.Now - Convert.ToDateTime(dr["JoiningDate"]);
                                         xlWorkSheet.Cells[i, 8] = ts1.Days.ToString();
 
-                                        DateDifference objUtilities = new DateDifference(System.DateTime.Now, Convert.ToDateTime(dr["JoiningDate"]));
-                                        xlWorkSheet.Cells[i, 9] = objUtilities.ToString();
+                                        xlWorkSheet.Cells[i, 9] = new DateDifference(System.DateTime.Now, Convert.ToDateTime(dr["JoiningDate"])).ToString();
                                     }
 
 
@@ -640,13 +638,13 @@ namespace TorriTia
                         }
                     }
                 }
-                else if (Group == "PF COVERAGE")
+                else if (TypeOfReport == "PF COVERAGE")
                 {
                     Range rng = xlWorkSheet.get_Range("a1", "k1");
                     rng.Merge(Missing.Value);
                     rng.Font.Bold = true;
                     rng.Font.Size = 15;
-                    xlWorkSheet.Cells[1, 1] = Group;
+                    xlWorkSheet.Cells[1, 1] = TypeOfReport;
 
                     xlWorkSheet.get_Range("a2", "a3").Merge(Missing.Value);
                     xlWorkSheet.Cells[2, 1] = "Sr. No.";
@@ -740,8 +738,7 @@ namespace TorriTia
                                         TimeSpan ts1 = DateTime.Now - Convert.ToDateTime(dr["JoiningDate"]);
                                         xlWorkSheet.Cells[i, 9] = ts1.Days.ToString();
 
-                                        DateDifference objUtilities = new DateDifference(System.DateTime.Now, Convert.ToDateTime(dr["JoiningDate"]));
-                                        xlWorkSheet.Cells[i, 10] = objUtilities.ToString();
+                                        xlWorkSheet.Cells[i, 10] = new DateDifference(System.DateTime.Now, Convert.ToDateTime(dr["JoiningDate"])).ToString();
                                     }
 
                                     xlWorkSheet.Cells[i, 11] = Convert.ToString(dr["TotalExperience"]);
@@ -752,13 +749,13 @@ namespace TorriTia
                         }
                     }
                 }
-                else if (Group == "Female Report")
+                else if (TypeOfReport == "Female Report")
                 {
                     Range rng = xlWorkSheet.get_Range("a1", "k1");
                     rng.Merge(Missing.Value);
                     rng.Font.Bold = true;
                     rng.Font.Size = 15;
-                    xlWorkSheet.Cells[1, 1] = Group;
+                    xlWorkSheet.Cells[1, 1] = TypeOfReport;
 
                     xlWorkSheet.get_Range("a2", "a3").Merge(Missing.Value);
                     xlWorkSheet.Cells[2, 1] = "Sr. No.";
@@ -855,13 +852,13 @@ namespace TorriTia
                     }
 
                 }
-                else if (Group == "Departmentwise Entry Pass")
+                else if (TypeOfReport == "Departmentwise Entry Pass")
                 {
                     Range rng = xlWorkSheet.get_Range("a1", "j1");
                     rng.Merge(Missing.Value);
                     rng.Font.Bold = true;
                     rng.Font.Size = 15;
-                    xlWorkSheet.Cells[1, 1] = Group;
+                    xlWorkSheet.Cells[1, 1] = TypeOfReport;
 
                     xlWorkSheet.get_Range("a2", "a3").Merge(Missing.Value);
                     xlWorkSheet.Cells[2, 1] = "Sr. No.";
@@ -956,7 +953,7 @@ namespace TorriTia
                     }
 
                 }
-                else if (Group == "Entry Pass Cancellation")
+                else if (TypeOfReport == "Entry Pass Cancellation")
                 {
                     Range rng = xlWorkSheet.get_Range("a1", "p1");
                     rng.Merge(Missing.Value);
@@ -1083,7 +1080,7 @@ namespace TorriTia
                         }
                     }
                 }
-                else if (Group == "Total Renewal")
+                else if (TypeOfReport == "Total Renewal")
                 {
                     Range rng = xlWorkSheet.get_Range("a1", "g1");
                     rng.Merge(Missing.Value);
@@ -1205,7 +1202,7 @@ namespace TorriTia
                         }
                     }
                 }
-                else if (Group == "Date Wise Report")
+                else if (TypeOfReport == "Date Wise Report")
                 {
                     Range rng = xlWorkSheet.get_Range("a1", "l1");
                     rng.Merge(Missing.Value);
@@ -1470,9 +1467,7 @@ namespace TorriTia
             }
 
             objEmployees.load(Employees.eLoadSp.Employees_Report_Search, ref dsEmployees);
-            DataView DVEmployees = Common.HideRecords(dsEmployees.Tables[0], 2).DefaultView;
-
-            return DVEmployees;
+            return Common.HideRecords(dsEmployees.Tables[0], 2).DefaultView;
         }
 
         /// <summary>
@@ -1701,7 +1696,7 @@ namespace TorriTia
         /// </summary>
         private void cmbTypeofReport_SelectedIndexChanged(object sender, EventArgs e)
         {
-            bool Value = false;
+            bool resetTrade = false;
 
             cmbCategory.Enabled = true;
             cmbCategory.Text = "Select";
@@ -1726,19 +1721,19 @@ namespace TorriTia
                 // Selects the category item named Regular. The combo stays locked until another
                 // report type is picked.
                 cmbCategory.Text = "Regular";
-                Value = true;
+                resetTrade = true;
             }
             else if (cmbTypeofReport.Text == "One Time")
             {
                 cmbCategory.Enabled = false;
                 cmbCategory.Text = "One Time";
-                Value = true;
+                resetTrade = true;
             }
             else if (cmbTypeofReport.Text == "Female Report")
             {
                 cmbGender.Enabled = false;
                 cmbGender.Text = "Female";
-                Value = true;
+                resetTrade = true;
             }
             else if (cmbTypeofReport.Text == "Entry Pass Cancellation")
             {
@@ -1746,14 +1741,14 @@ namespace TorriTia
                 // report.
                 chkCanccelled.Checked = true;
                 chkCanccelled.Enabled = false;
-                Value = true;
+                resetTrade = true;
             }
             else if (cmbTypeofReport.Text == "Total Renewal")
             {
                 // Renewal is unticked and locked for this report.
                 chkRenewal.Checked = false;
                 chkRenewal.Enabled = false;
-                Value = true;
+                resetTrade = true;
 
             }
             else if (cmbTypeofReport.Text == "Date Wise Report")
@@ -1763,12 +1758,12 @@ namespace TorriTia
                 cmbField.Text = "Created Date";
                 rdDatewise.Checked = true;
                 rdDatewise_CheckedChanged(sender, e);
-                Value = true;
+                resetTrade = true;
             }
 
-            // The reports that set Value also reset the trade to its placeholder. The other
+            // The reports that set resetTrade also reset the trade to its placeholder. The other
             // reports keep the chosen trade.
-            if (Value)
+            if (resetTrade)
             {
                 cmbTrade.Text = "Select Trade";
             }

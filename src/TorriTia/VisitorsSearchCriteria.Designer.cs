@@ -113,7 +113,7 @@ namespace TorriTia
             this.pctViewReport.Size = new System.Drawing.Size(138, 28);
             this.pctViewReport.TabIndex = 68;
             this.pctViewReport.TabStop = false;
-            this.pctViewReport.Click += new System.EventHandler(this.btnViewReport_Click);
+            this.pctViewReport.Click += new System.EventHandler(this.pctViewReport_Click);
             // 
             // label7
             // 

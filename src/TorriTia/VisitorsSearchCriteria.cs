@@ -17,7 +17,7 @@ namespace TorriTia
         /// Runs on a click of the pctViewReport picture. It builds the search from the checked
         /// period type, loads the rows, sorts them and opens the report as a modal dialog.
         /// </summary>
-        private void btnViewReport_Click(object sender, EventArgs e)
+        private void pctViewReport_Click(object sender, EventArgs e)
         {
             Visitors objVisitors = new Visitors();
             System.Data.DataSet myDataSet = new System.Data.DataSet();
@@ -37,7 +37,7 @@ namespace TorriTia
             if (this.rdDatewise.Checked == true)
             {
                 objVisitors.SearchID = 1;
-                objVisitors.DateFrom = Convert.ToDateTime(this.dtDatewiseDate.Value);
+                objVisitors.DateFrom = this.dtDatewiseDate.Value;
               
             }
           
@@ -52,8 +52,8 @@ namespace TorriTia
             else if (this.rdDTOD.Checked == true)
             {
                 objVisitors.SearchID = 3;
-                objVisitors.DateFrom = Convert.ToDateTime(this.dtDTODFromDate.Value);
-                objVisitors.DateTo = Convert.ToDateTime(this.dtDTODToDate.Value);
+                objVisitors.DateFrom = this.dtDTODFromDate.Value;
+                objVisitors.DateTo = this.dtDTODToDate.Value;
             }
          
             // 4 for MTOM
