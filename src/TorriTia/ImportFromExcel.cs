@@ -98,7 +98,7 @@ namespace TorriTia
                         throw new FormatException("FirstName, MiddleName, LastName and City are mandatory");
                     }
                     DateTime DOB = CellDate(dr, "DOB");
-                    // The age is worked out from the year of birth, as the screen does, unless the sheet gives it.
+                    // The age is worked out from the year of birth unless the sheet gives it.
                     int age = CellText(dr, "Age") != "" ? Convert.ToInt32(CellText(dr, "Age")) : DateTime.Now.Year - DOB.Year;
                     int EmployeeID = objEmployee.InsertUpdateEmployee(sqlTrans
                         , 0

@@ -267,10 +267,10 @@ namespace SqlServerStandIn
         {
             Proc p = TSql.ParseProc(t);
             NonQuery("CREATE TABLE IF NOT EXISTS __procs (name TEXT PRIMARY KEY COLLATE NOCASE, body TEXT)", null);
-            var name = new Dictionary<string, object> { { "@name", p.Name }, { "@body", text.Substring(t[0].Pos) } };
-            if (Scalar("SELECT count(*) FROM __procs WHERE name = @name", name) is long n && n > 0)
+            var prms = new Dictionary<string, object> { { "@name", p.Name }, { "@body", text.Substring(t[0].Pos) } };
+            if (Scalar("SELECT count(*) FROM __procs WHERE name = @name", prms) is long n && n > 0)
                 throw new TSqlError(2714, "There is already an object named '" + p.Name + "' in the database.");
-            NonQuery("INSERT INTO __procs (name, body) VALUES (@name, @body)", name);
+            NonQuery("INSERT INTO __procs (name, body) VALUES (@name, @body)", prms);
         }
 
         Proc LoadProc(string name)

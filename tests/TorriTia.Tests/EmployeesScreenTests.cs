@@ -267,7 +267,7 @@ namespace TorriTia.Tests
                     titled(f);
                     Assert.Equal(first + " Ram Patil", f.Find<Label>("lblName").Text);
                     Assert.Equal("No", f.Find<Label>("lblPF").Text);
-                    // Laid out as one form, scaled once: the medical rows below the Valid row, every label on the card, the buttons apart.
+                    // The medical rows below the Valid row, every label on the card, the buttons apart.
                     Panel card = f.Find<Panel>("pnlPass");
                     Assert.True(f.Find<Label>("lblBloodGroup").Top >= f.Find<Label>("lblValidity").Bottom);
                     Assert.All(card.Controls.OfType<Label>(), l => Assert.True(card.ClientRectangle.Contains(l.Bounds), l.Name + " " + l.Bounds + " outside " + card.ClientRectangle));

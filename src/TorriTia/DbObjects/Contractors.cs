@@ -286,8 +286,7 @@ namespace TorriTia.DbObjects
                     break;
                 case eLoadSp.ContractorCategory_Update:
                     // @Heading has no declared type or size, so its type is inferred from the
-                    // value. A null Heading reference is treated as an omitted parameter, not as
-                    // DBNull.
+                    // value. A null Heading goes as DBNull, as BOBase sends every null value.
                     Params = new SqlParameter[] {new SqlParameter("@CategoryID", SqlDbType.Int, 4, ParameterDirection.Input, false, 0, 0, "CategoryID", DataRowVersion.Current, CategoryID),
                         new SqlParameter("@BgColor", SqlDbType.VarChar, 30, ParameterDirection.Input, false, 0, 0, "BgColor", DataRowVersion.Current, BgColor),
                         new SqlParameter("@FontColor", SqlDbType.VarChar, 30, ParameterDirection.Input, false, 0, 0, "FontColor", DataRowVersion.Current, FontColor),

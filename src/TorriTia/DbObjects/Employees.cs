@@ -480,7 +480,7 @@ namespace TorriTia.DbObjects
 		public SqlParameter[] getSpParam(eLoadSp enumSPType)
 		{
 			SqlParameter[] prams = new SqlParameter[0];
-			SqlParameter[] employee;
+			SqlParameter[] employeeParams;
 			
 			switch(enumSPType)
 			{ 
@@ -509,10 +509,10 @@ namespace TorriTia.DbObjects
 					break;
 				case eLoadSp.Employees_Update:
 				case eLoadSp.Employees_Renew:
-					employee = getEmployeeParams();
-					prams = new SqlParameter[employee.Length + 1];
+					employeeParams = getEmployeeParams();
+					prams = new SqlParameter[employeeParams.Length + 1];
 					prams[0] = new SqlParameter("@EmployeeID", SqlDbType.Int, 4, ParameterDirection.Input, false, 0, 0, "EmployeeID", DataRowVersion.Current, EmployeeID);
-					employee.CopyTo(prams, 1);
+					employeeParams.CopyTo(prams, 1);
 					break;
 				case eLoadSp.Employees_Activate:
 					prams = new SqlParameter[2];
